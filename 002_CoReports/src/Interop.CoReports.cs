@@ -131,6 +131,14 @@ namespace CoReports
     }
 
     /// <summary>
+    /// One cell of a list item, as returned by ICrObject.get_CrListCell. Nothing calls its members
+    /// and its real interface ID is not known, so it is declared empty.
+    /// </summary>
+    public interface CrListCell
+    {
+    }
+
+    /// <summary>
     /// PDF417 barcode item. Children are addressed by name as BSTR strings. The method names match
     /// ICrQR but the DispIds are 32 to 34 here and 18 to 20 there, so the two cannot share one
     /// interface type.

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
-using SyogenAp.Valderia;
 
 namespace SyogenAp.Common
 {
@@ -500,7 +499,7 @@ namespace SyogenAp.Common
                             {
                                 // IsSyosu screens the character form first. The range and length
                                 // checks below run only when it passes.
-                                if (!this.IsSyosu(dtTarget.Rows[i][j].ToString(),false))
+                                if (!IsSyosu(dtTarget.Rows[i][j].ToString(),false))
                                 {
                                     System.Data.DataRow dr = dpReturn.NewRow();
                                     dr["ngTarget"] = "M0190";
@@ -525,7 +524,7 @@ namespace SyogenAp.Common
                             {
                                 // IsNumber screens the form first. Both failure branches use the
                                 // same message, so the user sees one reason either way.
-                                if (!this.IsNumber(dtTarget.Rows[i][j].ToString(), false))
+                                if (!IsNumber(dtTarget.Rows[i][j].ToString(), false))
                                 {
                                     System.Data.DataRow dr = dpReturn.NewRow();
                                     dr["ngTarget"] = "M0200";
@@ -548,7 +547,7 @@ namespace SyogenAp.Common
                             // 半角数字2桁
                             if (!string.IsNullOrEmpty(dtTarget.Rows[i][j].ToString()))
                             {
-                                if (!this.IsNumber(dtTarget.Rows[i][j].ToString(),false))
+                                if (!IsNumber(dtTarget.Rows[i][j].ToString(),false))
                                 {
                                     System.Data.DataRow dr = dpReturn.NewRow();
                                     dr["ngTarget"] = "M0210";

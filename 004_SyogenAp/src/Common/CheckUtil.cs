@@ -253,6 +253,16 @@ namespace SyogenAp.Common
             return System.Text.Encoding.GetEncoding("Shift_JIS").GetByteCount(stTarget);
         }
 
+        /// <summary>
+        /// 小数点以下の桁数取得
+        /// </summary>
+        /// <param name="value">桁数を調べる数値</param>
+        private static int GetPrecision(decimal value)
+        {
+            // The scale of the decimal as parsed, so "1.50" gives 2 and "12" gives 0.
+            return (decimal.GetBits(value)[3] >> 16) & 0xFF;
+        }
+
         public static string LeftB(System.Text.Encoding encoding, string s, int maxByteCount)
         {
             byte[] array_bytes = encoding.GetBytes(s);
