@@ -110,6 +110,16 @@ namespace CoReports
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.InteropServices.DispIdAttribute(89)]
         CrListCell get_CrListCell(int Column, int Row);
+
+        /// <summary>
+        /// Name of the item in its layout. Its real DispId is not in the project, so none is given.
+        /// </summary>
+        string Name { get; }
+
+        /// <summary>
+        /// Text printed for the item. Its real DispId is not in the project, so none is given.
+        /// </summary>
+        string Text { get; set; }
     }
 
     /// <summary>
@@ -128,6 +138,56 @@ namespace CoReports
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [System.Runtime.InteropServices.DispIdAttribute(-4)]
         new System.Collections.IEnumerator GetEnumerator();
+
+        /// <summary>
+        /// Number of items. Its real DispId is not in the project, so none is given.
+        /// </summary>
+        int Count { get; }
+
+        /// <summary>
+        /// Item at a 0-based position, from 0 to Count - 1.
+        /// </summary>
+        ICrObject this[object Index] { get; }
+    }
+
+    /// <summary>
+    /// Form opened from a layout file by ICrDraw.OpenForm. Its real interface ID and DispIds are
+    /// not known, so it is declared with only the members the program calls. ClearAllFields here
+    /// belongs to the form, not to ICrLayer. PrintOut returns 0 or a negative corError.
+    /// </summary>
+    public interface ICrForm
+    {
+        void ClearAllFields();
+
+        ICrObjects CrObjects { get; }
+
+        int PrintOut();
+
+        /// <summary>
+        /// May be called again on a form already closed.
+        /// </summary>
+        int Close();
+    }
+
+    /// <summary>
+    /// Draw object that starts and ends a document and opens the forms printed into it. Its real
+    /// interface ID and DispIds are not known, so it is declared with only the members the program
+    /// calls. Results are 0 or a corError; StartDocument returns corErrOutputNone when Output is
+    /// corOutputNone.
+    /// </summary>
+    public interface ICrDraw
+    {
+        int Initialize();
+
+        ICrForm OpenForm(string FileName);
+
+        corOutput Output { get; set; }
+
+        int StartDocument(string PrinterName, string DocumentName, string Title);
+
+        int EndDocument();
+
+        int AbortDocument();
     }
 
     /// <summary>

@@ -1439,7 +1439,7 @@ namespace SyogenAp.SyogenApForm.Base
                 // Printing starts only after every type and category has been written. Any
                 // exception while filling the table skips this call, so a run prints either all
                 // sheets or none.
-                OutPut(corOutput.corOutputPrinterImmediate);
+                OutPut(corOutput.corOutputPrinter);
             }
             catch (Exception ex)
             {
