@@ -1,6 +1,7 @@
 // A plain stand-in for the outside report engine, which cannot run here. It reads a layout file
 // that lists one object name per line and appends each printed page, as the layout name and then
-// one Name=Text line per object, to PRINT_OUT.txt (UTF-8) in the working directory.
+// one Name=Text line per object, to PRINT_OUT.txt (UTF-8) in the working directory. A line break
+// inside a text is written as \n, so that every line after the layout name holds one object.
 namespace CoReports
 {
     using System.Collections;
@@ -104,7 +105,7 @@ namespace CoReports
             {
                 return (int)corError.corErrNotOpenDocument;
             }
-            File.AppendAllLines(CrDrawStub.OutputFile, new[] { this.layoutName }.Concat(this.objects.Select(obj => obj.Name + "=" + obj.Text)));
+            File.AppendAllLines(CrDrawStub.OutputFile, new[] { this.layoutName }.Concat(this.objects.Select(obj => obj.Name + "=" + obj.Text.Replace("\r\n", "\\n").Replace("\n", "\\n"))));
             return (int)corError.corNoError;
         }
 
