@@ -514,6 +514,10 @@ namespace CoReportsView
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x2d)]
         public virtual extern int OpenBase64Document([MarshalAs(UnmanagedType.BStr)] string Base64DocumentString);
+        public virtual extern event ICrViewEvents_PrintingEventHandler Printing;
+        public virtual extern event ICrViewEvents_DownLoadedEventHandler DownLoaded;
+        public virtual extern event ICrViewEvents_ReadyStateChangeEventHandler ReadyStateChange;
+        public virtual extern event ICrViewEvents_PageChangedEventHandler PageChanged;
     }
     
     [TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("551553EF-DAEA-11D3-BE3F-0090FE014382"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
