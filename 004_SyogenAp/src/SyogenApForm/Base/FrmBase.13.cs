@@ -2,9 +2,7 @@ using System;
 using System.Text;
 using System.Windows.Forms;
 using CustomControl;
-using SyogenAp.Properties;
 using Microsoft.VisualBasic;
-using AxCoReportsViewLib;
 
 namespace SyogenAp.SyogenApForm.Base
 {

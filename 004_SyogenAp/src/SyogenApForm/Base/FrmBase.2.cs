@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using CustomControl.CustPanel;
-using CustomControl.CustTextBox;
 using SyogenAp.Common;
 
 namespace SyogenAp.SyogenApForm.Base

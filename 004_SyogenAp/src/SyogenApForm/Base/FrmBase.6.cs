@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using CoReports;
 using SyogenAp.Common;
-using SyogenApComp;
 
 namespace SyogenAp.SyogenApForm.Base
 {
@@ -1439,7 +1438,7 @@ namespace SyogenAp.SyogenApForm.Base
                 // Printing starts only after every type and category has been written. Any
                 // exception while filling the table skips this call, so a run prints either all
                 // sheets or none.
-                OutPut(corOutput.corOutputPrinterImmediate);
+                OutPut(corOutput.corOutputPrinter);
             }
             catch (Exception ex)
             {

@@ -1,7 +1,4 @@
  using SyogenAp.Common;
-using SyogenAp.SyogenApForm.Base.Recoed;
-using SyogenAp.Work;
-using Microsoft.VisualBasic.PowerPacks.Printing;
 using System;
 using System.Data;
 using System.Data.OleDb;
@@ -10,7 +7,6 @@ using System.Text;
 using System.Windows.Forms;
 
 using AxCoReportsView;
-using SyogenAp.Common.DB;
 
 namespace SyogenAp.SyogenApForm.Base
 {

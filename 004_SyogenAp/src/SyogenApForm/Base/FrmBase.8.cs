@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using SyogenAp.Common;
-using SyogenAp.SyogenApForm.Common.Entity;
 using System.Data;
 
 namespace SyogenAp.SyogenApForm.Base

@@ -3,7 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using SyogenAp.Common;
-using WsConnection;
 
 
 namespace SyogenAp.SyogenApForm.Base
