@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using CoReports;
 using SyogenAp.Common;
-using SyogenApComp;
 
 namespace SyogenAp.SyogenApForm.Base
 {
