@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Text;
 using System.Windows.Forms;
 using SyogenAp.SyogenApForm.Base;
 using Xunit;
@@ -11,34 +10,16 @@ namespace SyogenAp.Tests
 {
     public class FrmBaseTests : IDisposable
     {
-        private readonly string _oldDir = Environment.CurrentDirectory;
-        private readonly string _dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-
-        public FrmBaseTests()
-        {
-            Write("Setting/StyleType.ini", "CODE,01,型式指定車\r\nRM010,M0010\r\n1,1\r\n");
-            Write("Setting/CodeJName.ini", "RM010,0,車名\r\n");
-            Write("CONFIG/CarName.ini", "123,ノア\r\n");
-            Write("CONFIG/CarFrame.ini", "1,ラダー\r\n");
-            Write("CONFIG/Gas.ini", "DBA,ガソリン,A,0\r\n");
-            Environment.CurrentDirectory = _dir;
-        }
+        private readonly TestWorkDir _work = new TestWorkDir();
 
         public void Dispose()
         {
-            Environment.CurrentDirectory = _oldDir;
-            Directory.Delete(_dir, true);
-        }
-
-        private void Write(string path, string text)
-        {
-            Directory.CreateDirectory(Path.GetDirectoryName(Path.Combine(_dir, path)));
-            File.WriteAllText(Path.Combine(_dir, path), text, Encoding.GetEncoding("Shift_JIS"));
+            _work.Dispose();
         }
 
         private static T Field<T>(FrmBase form, string name)
         {
-            return (T)typeof(FrmBase).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            return TestWorkDir.Field<T>(form, name);
         }
 
         [Fact]
@@ -62,6 +43,16 @@ namespace SyogenAp.Tests
                 Assert.Equal(new[] { "tabPageType1", "tabPageType2" }, tabType.TabPages.Cast<TabPage>().Select(p => p.Name));
                 form.Hide();
             }
+        }
+
+        [Fact]
+        public void MissingSettingsFileIsReportedAndStopsTheStart()
+        {
+            File.Delete(Path.Combine(_work.Dir, "CONFIG", "Gas.ini"));
+            Exception thrown = null;
+            string[] boxes = TestWorkDir.AnswerMessageBoxes(() => thrown = Record.Exception(() => new FrmBase()));
+            Assert.IsType<FileNotFoundException>(thrown);
+            Assert.Equal(new[] { "排ガスマスタファイルの読込に失敗しました。" }, boxes);
         }
     }
 }
