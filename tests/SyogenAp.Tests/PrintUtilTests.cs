@@ -15,6 +15,8 @@ namespace SyogenAp.Tests
             using (new TestWorkDir())
             using (var bar = new ProgressBar { Visible = false })
             {
+                // The engine is static: a document another test left open is ended first.
+                PrintUtil.crDraw.AbortDocument();
                 Assert.Equal((int)corError.corErrOutputNone, new PrintUtil().OutStart(bar, "", "temp", "temp", corOutput.corOutputNone));
                 Assert.False(bar.Visible);
                 PrintUtil.crForm = PrintUtil.crDraw.OpenForm(@".\PRINT\" + SyogenApConst.PAPER_NAME_PL01GJ1);
