@@ -297,23 +297,33 @@ namespace SyogenAp.SyogenApForm.Base
             for (int i = 0; i < _dtType.Rows.Count; i++)
             {
                 DataRow[] segmentTypeRow;
-                if (string.IsNullOrEmpty(_dtType.Rows[i][SyogenApConst.G_M0260].ToString()))
+                if (_dtType.Columns.Contains(SyogenApConst.G_M0250) && !string.IsNullOrEmpty(_dtType.Rows[i][SyogenApConst.G_M0250].ToString()))
                 {
                     segmentTypeRow = _dtCate.Select(
-                    string.Format("{0} = {1} AND {2} = {3} AND {4} = {5}",
+                    string.Format("{0} = '{1}' AND {2} = '{3}' AND {4} = '{5}'",
                             SyogenApConst.G_RV010, _dtType.Rows[i][SyogenApConst.G_RM010],
                             SyogenApConst.G_RV020, _dtType.Rows[i][SyogenApConst.G_RM020],
                             SyogenApConst.G_RV030, _dtType.Rows[i][SyogenApConst.G_RM030]));
-                    segmentTypeRow[_selectTypeRow]["V0755"] = _dtType.Rows[i][SyogenApConst.G_M0260];
+                    foreach (DataRow dr in segmentTypeRow)
+                    {
+                        _selectCateRow = _dtCate.Rows.IndexOf(dr);
+                        AddCateColumn("V0755");
+                        dr["V0755"] = _dtType.Rows[i][SyogenApConst.G_M0250];
+                    }
                 }
-                if (string.IsNullOrEmpty(_dtType.Rows[i][SyogenApConst.G_M0260].ToString()))
+                if (_dtType.Columns.Contains(SyogenApConst.G_M0260) && !string.IsNullOrEmpty(_dtType.Rows[i][SyogenApConst.G_M0260].ToString()))
                 {
                     segmentTypeRow = _dtCate.Select(
-                    string.Format("{0} = {1} AND {2} = {3} AND {4} = {5}",
+                    string.Format("{0} = '{1}' AND {2} = '{3}' AND {4} = '{5}'",
                             SyogenApConst.G_RV010, _dtType.Rows[i][SyogenApConst.G_RM010],
                             SyogenApConst.G_RV020, _dtType.Rows[i][SyogenApConst.G_RM020],
                             SyogenApConst.G_RV030, _dtType.Rows[i][SyogenApConst.G_RM030]));
-                    segmentTypeRow[_selectTypeRow]["V0756"] = _dtType.Rows[i][SyogenApConst.G_M0260];
+                    foreach (DataRow dr in segmentTypeRow)
+                    {
+                        _selectCateRow = _dtCate.Rows.IndexOf(dr);
+                        AddCateColumn("V0756");
+                        dr["V0756"] = _dtType.Rows[i][SyogenApConst.G_M0260];
+                    }
                 }
             }
         }

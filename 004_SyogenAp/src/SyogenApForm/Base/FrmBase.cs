@@ -375,14 +375,14 @@ namespace SyogenAp.SyogenApForm.Base
                 SetColorPanel(_dtType.Rows[_selectTypeRow]["M0270"].ToString(), blBlCar);
                 //標識サイズ・枚数チェック
                 bool blBlSigSize =false;
-                // If any model row has an empty sign size (M0250) or sign count (M0260), those
-                // values are moved into the category data. The data then differs from the file, so
+                // If any model row has a sign size (M0250) or sign count (M0260), those values
+                // are moved into the category data. The data then differs from the file, so
                 // the unsaved flag is set.
                 for (int i = 0; i < _dtType.Rows.Count; i++)
                 {
                     if (_dtType.Columns.Contains(SyogenApConst.G_M0250))
                     {
-                        if (string.IsNullOrEmpty(_dtType.Rows[i][SyogenApConst.G_M0250].ToString()))
+                        if (!string.IsNullOrEmpty(_dtType.Rows[i][SyogenApConst.G_M0250].ToString()))
                         {
                             blBlSigSize = true;
                             break;
@@ -391,7 +391,7 @@ namespace SyogenAp.SyogenApForm.Base
 
                     if (_dtType.Columns.Contains(SyogenApConst.G_M0260))
                     {
-                        if (string.IsNullOrEmpty(_dtType.Rows[i][SyogenApConst.G_M0260].ToString()))
+                        if (!string.IsNullOrEmpty(_dtType.Rows[i][SyogenApConst.G_M0260].ToString()))
                         {
                             blBlSigSize = true;
                             break;
