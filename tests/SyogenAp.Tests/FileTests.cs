@@ -20,18 +20,16 @@ namespace SyogenAp.Tests
         private const string CATE_B1 = "\"102\",\"3BA-XYZ2\",\"型式Ｂ\",\"1\",\"類別３\",\"適\"";
 
         private readonly TestWorkDir _work = new TestWorkDir();
-        private readonly FrmBase _form = new FrmBase();
+        private readonly FrmBase _form;
 
         public FileTests()
         {
-            _form.Show();
+            _form = _work.NewForm();
             Button("btnFuncFile").PerformClick();
         }
 
         public void Dispose()
         {
-            _form.Hide();
-            _form.Dispose();
             _work.Dispose();
         }
 

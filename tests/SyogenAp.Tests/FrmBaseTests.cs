@@ -25,24 +25,20 @@ namespace SyogenAp.Tests
         [Fact]
         public void FunctionButtonsSwitchPanelsAndTabs()
         {
-            using (FrmBase form = new FrmBase())
+            FrmBase form = _work.NewForm();
+            string[] names = { "File", "Type", "Cate", "Check", "Print" };
+            foreach (string name in names)
             {
-                form.Show();
-                string[] names = { "File", "Type", "Cate", "Check", "Print" };
-                foreach (string name in names)
-                {
-                    Field<Button>(form, "btnFunc" + name).PerformClick();
-                    Assert.Equal(new[] { "pnl" + name }, names.Select(n => "pnl" + n).Where(p => Field<Panel>(form, p).Visible));
-                }
-
-                // 一覧では先頭のタブだけ、作成では入力用の2ページだけを表示する
-                Field<Button>(form, "btnFuncType").PerformClick();
-                TabControl tabType = Field<TabControl>(form, "tabCtrlType");
-                Assert.Equal(new[] { "tabPageType0" }, tabType.TabPages.Cast<TabPage>().Select(p => p.Name));
-                Field<Button>(form, "btnMakeType").PerformClick();
-                Assert.Equal(new[] { "tabPageType1", "tabPageType2" }, tabType.TabPages.Cast<TabPage>().Select(p => p.Name));
-                form.Hide();
+                Field<Button>(form, "btnFunc" + name).PerformClick();
+                Assert.Equal(new[] { "pnl" + name }, names.Select(n => "pnl" + n).Where(p => Field<Panel>(form, p).Visible));
             }
+
+            // 一覧では先頭のタブだけ、作成では入力用の2ページだけを表示する
+            Field<Button>(form, "btnFuncType").PerformClick();
+            TabControl tabType = Field<TabControl>(form, "tabCtrlType");
+            Assert.Equal(new[] { "tabPageType0" }, tabType.TabPages.Cast<TabPage>().Select(p => p.Name));
+            Field<Button>(form, "btnMakeType").PerformClick();
+            Assert.Equal(new[] { "tabPageType1", "tabPageType2" }, tabType.TabPages.Cast<TabPage>().Select(p => p.Name));
         }
 
         [Fact]

@@ -36,22 +36,17 @@ namespace SyogenAp.Tests
             string file = Path.Combine(_work.Dir, "data.txt");
             File.WriteAllText(file, data.ToString(), Encoding.GetEncoding("Shift_JIS"));
 
-            using (FrmBase form = new FrmBase())
+            FrmBase form = _work.NewForm();
+            return TestWorkDir.AnswerMessageBoxes(() =>
             {
-                form.Show();
-                string[] boxes = TestWorkDir.AnswerMessageBoxes(() =>
-                {
-                    Assert.True((bool)TestWorkDir.Call(form, "LoadData", file));
-                    TestWorkDir.Field<Button>(form, "btnFuncPrint").PerformClick();
-                    DataGridView dgvType5 = TestWorkDir.Field<DataGridView>(form, "dgvType5");
-                    dgvType5["AUTH", 0].Value = auth;
-                    dgvType5["SPE", 0].Value = spe;
-                    dgvType5["CHANGE", 0].Value = change;
-                    TestWorkDir.Field<Button>(form, "btnPrint").PerformClick();
-                });
-                form.Hide();
-                return boxes;
-            }
+                Assert.True((bool)TestWorkDir.Call(form, "LoadData", file));
+                TestWorkDir.Field<Button>(form, "btnFuncPrint").PerformClick();
+                DataGridView dgvType5 = TestWorkDir.Field<DataGridView>(form, "dgvType5");
+                dgvType5["AUTH", 0].Value = auth;
+                dgvType5["SPE", 0].Value = spe;
+                dgvType5["CHANGE", 0].Value = change;
+                TestWorkDir.Field<Button>(form, "btnPrint").PerformClick();
+            });
         }
 
         // The sheets in the stand-in's output: each starts with its layout name, then Name=Text lines.

@@ -15,6 +15,7 @@ namespace SyogenAp.Tests
     {
         private readonly string _oldDir = Environment.CurrentDirectory;
         public readonly string Dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+        private readonly System.Collections.Generic.List<FrmBase> _forms = new System.Collections.Generic.List<FrmBase>();
 
         public TestWorkDir()
         {
@@ -30,8 +31,27 @@ namespace SyogenAp.Tests
             Environment.CurrentDirectory = Dir;
         }
 
+        /// <summary>The main screen, shown as the program shows it; it is closed with this folder.</summary>
+        public FrmBase NewForm()
+        {
+            FrmBase form = new FrmBase();
+            _forms.Add(form);
+            form.Show();
+            return form;
+        }
+
         public void Dispose()
         {
+            foreach (FrmBase form in _forms)
+            {
+                // A redraw still waiting for idle would otherwise run later on the disposed form.
+                EventHandler idle = Field<EventHandler>(form, "idleHandler");
+                if (idle != null)
+                {
+                    Application.Idle -= idle;
+                }
+                form.Dispose();
+            }
             Environment.CurrentDirectory = _oldDir;
             Directory.Delete(Dir, true);
         }
