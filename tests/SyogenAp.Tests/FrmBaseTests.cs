@@ -41,6 +41,8 @@ namespace SyogenAp.Tests
                 Assert.Equal(new[] { "tabPageType0" }, tabType.TabPages.Cast<TabPage>().Select(p => p.Name));
                 Field<Button>(form, "btnMakeType").PerformClick();
                 Assert.Equal(new[] { "tabPageType1", "tabPageType2" }, tabType.TabPages.Cast<TabPage>().Select(p => p.Name));
+                // 再描画待ち（Application.Idle）を済ませておく。残すと破棄後に次のテストのメッセージループで動く
+                TestWorkDir.Call(form, "Application_Idle", null, EventArgs.Empty);
                 form.Hide();
             }
         }

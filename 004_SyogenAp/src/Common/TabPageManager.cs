@@ -47,6 +47,11 @@ namespace SyogenAp.Common
                 }
             }
             _tab.TabPages.Insert(pos, page);
+            // Mono では選択中のページより前に挿入すると、選択位置に入ったページが表示されないまま残る
+            if (_tab.SelectedTab != null)
+            {
+                _tab.SelectedTab.Show();
+            }
         }
     }
 }

@@ -163,13 +163,13 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            if (!string.IsNullOrEmpty(tbxV1100.Text))
+            if (!string.IsNullOrEmpty(tbxV1130.Text))
             {
-                AddCateColumn("V1100");
+                AddCateColumn("V1130");
             }
             else
             {
-                RemoveCateColumn("V1100");
+                RemoveCateColumn("V1130");
             }
 
             _blCateEdit = false;

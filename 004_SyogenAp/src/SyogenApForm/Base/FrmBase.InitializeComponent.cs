@@ -1124,7 +1124,7 @@ namespace SyogenAp.SyogenApForm.Base
                 cmb.Name = "cmb" + code;
                 cmb.Size = new Size(160, 24);
                 page.Controls.Add(cmb);
-                x += 165;
+                x += 185;
             }
             int width = cmb != null ? 85 : 250;
             tbx.Name = "tbx" + code;
@@ -1154,7 +1154,7 @@ namespace SyogenAp.SyogenApForm.Base
                 btn.Size = new Size(30, 24);
                 btn.Text = "…";
                 page.Controls.Add(btn);
-                x += 35;
+                x += 55;
             }
             if (dsp != null)
             {
@@ -1178,7 +1178,6 @@ namespace SyogenAp.SyogenApForm.Base
 
         private static void SetCloseLabel(Label lbl, string name)
         {
-            lbl.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             lbl.BorderStyle = BorderStyle.FixedSingle;
             lbl.Cursor = Cursors.Hand;
             lbl.Location = new Point(1180, 5);
@@ -1208,7 +1207,6 @@ namespace SyogenAp.SyogenApForm.Base
 
         private static void SetTabControl(TabControl tab, string name, TabPage[] pages)
         {
-            tab.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             tab.Location = new Point(0, 35);
             tab.Name = name;
             tab.Size = new Size(1220, 845);
