@@ -84,6 +84,8 @@ namespace SyogenAp.Tests
         [InlineData("M0270=10 RM010=A1B", "")]
         [InlineData("M0200=1", "M0200|半角数字2桁以上6桁以内で入力してください。")]
         [InlineData("M0200=12a", "M0200|半角数字2桁以上6桁以内で入力してください。")]
+        [InlineData("M0190=", "")] // ロータ数の列がなく単室容積が空
+        [InlineData("M0180= M0190=", "")] // ロータ数も単室容積も空
         public void TypeNumbersAndCodes(string fields, string expected)
         {
             Assert.Equal(expected, Type(fields));
@@ -168,6 +170,7 @@ namespace SyogenAp.Tests
         [InlineData(Load + "V0620=1520 V0730=1520", "")]
         [InlineData(Load + "V0620=1520 V0730=1500", "V0730|" + AxleSum)]
         [InlineData(Load + "V0620=1500 V0730=1500", "V0730|車両重量、定員、最大積載量と合計の値を確認してください。")]
+        [InlineData(Load + "V0630=1420 V0740=1420", "")] // 最少乗員時：1000 + 4×55 + 200
         public void CateCrossFieldSums(string fields, string expected)
         {
             Assert.Equal(expected, Cate(fields));

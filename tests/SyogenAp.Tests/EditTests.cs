@@ -54,6 +54,13 @@ namespace SyogenAp.Tests
             return TestWorkDir.AnswerMessageBoxes(btn.PerformClick);
         }
 
+        // パネル右上の閉じるラベルをクリックし、確認に「いいえ」（no）か「はい」で答える
+        private string[] CloseLabel(string name, bool no)
+        {
+            Label label = Get<Label>(name);
+            return TestWorkDir.AnswerMessageBoxes(() => typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(label, new object[] { EventArgs.Empty }), no);
+        }
+
         private void Type(string code, string text)
         {
             Get<TextBox>("tbx" + code).Text = text;
@@ -112,6 +119,26 @@ namespace SyogenAp.Tests
             Assert.Empty(Click("btnRegist"));
             Assert.Equal(new[] { "DBA-ABC1", "3BA-XYZ9" }, Column(Types, "RM020"));
             Assert.Equal(new[] { "DBA-ABC1", "3BA-XYZ9" }, Column(Cates, "RV020"));
+        }
+
+        [Theory]
+        [InlineData("btnFuncType", "btnMakeType", "RM020", "型式", "pnlType", "_dtType")]
+        [InlineData("btnFuncCate", "btnMakecate", "V0030", "類別", "pnlCate", "_dtCate")]
+        public void ClosingAnEditorKeepsTheEditsOnNoAndDropsThemOnYes(string func, string make, string field, string kind, string panel, string table)
+        {
+            string close = panel.Replace("pnl", "lbl") + "Close";
+            Click(func);
+            Click(make);
+            Type(field, "2");
+
+            Assert.Equal(new[] { kind + "情報を編集しています。\r\n" + kind + "作成処理を終了しますか？" }, CloseLabel(close, true));
+            Assert.True(Get<Panel>(panel).Visible);
+            Assert.Equal(3, Get<DataTable>(table).Rows.Count);
+            Type(field, "3");
+
+            CloseLabel(close, false);
+            Assert.False(Get<Panel>(panel).Visible);
+            Assert.Equal(2, Get<DataTable>(table).Rows.Count);
         }
 
         [Fact]

@@ -122,10 +122,11 @@ namespace SyogenAp.Tests
                 "標板サイズまたは枚数が類別情報に置換されました。\r\nファイルに保存して下さい。",
             };
             string path = WriteFile("plate.txt", TYPE_HEAD + ",M0250,M0260", TYPE_A + ",\"普通・大板\",\"１枚\"",
-                TYPE_HEAD + ",M0250,M0260", TYPE_B + ",\"\",\"\"", CATE_HEAD, CATE_A1, CATE_HEAD, CATE_A2, CATE_HEAD, CATE_B1);
+                TYPE_HEAD + ",M0250,M0260", TYPE_B.Replace("\"自動車\"", "\"自\"\"動車\"") + ",\"\",\"\"", CATE_HEAD, CATE_A1, CATE_HEAD, CATE_A2, CATE_HEAD, CATE_B1);
             Assert.Equal(plate, ClickWithFile("btnLoad", "openFileDialog1", path));
             DataTable cate = Table("_dtCate");
             Assert.Equal(new[] { "普通・大板/１枚", "普通・大板/１枚", "/" }, cate.Rows.Cast<DataRow>().Select(r => r["V0755"] + "/" + r["V0756"]));
+            Assert.Equal("自\"動車", Table("_dtType").Rows[1]["M0040"]);
             string[] types = Rows(Table("_dtType")), cates = Rows(cate);
 
             string saved = Path.Combine(_work.Dir, "saved.txt");

@@ -69,10 +69,10 @@ namespace SyogenAp.Tests
         }
 
         /// <summary>
-        /// Runs action while a timer answers every message box it opens with its default button, and
-        /// returns the texts of those boxes, so that no box is left waiting.
+        /// Runs action while a timer answers every message box it opens with its default button (or
+        /// with the other one, No, when no is set), and returns the texts of those boxes, so that no box is left waiting.
         /// </summary>
-        public static string[] AnswerMessageBoxes(Action action)
+        public static string[] AnswerMessageBoxes(Action action, bool no = false)
         {
             var texts = new System.Collections.Generic.List<string>();
             using (var timer = new Timer { Interval = 50 })
@@ -82,7 +82,8 @@ namespace SyogenAp.Tests
                     foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
                     {
                         texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
-                        box.AcceptButton.PerformClick();
+                        Button[] buttons = (Button[])box.GetType().GetField("buttons", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+                        (no ? buttons.Single(b => b != null && b != box.AcceptButton) : box.AcceptButton).PerformClick();
                     }
                 };
                 timer.Start();

@@ -488,14 +488,14 @@ namespace SyogenAp.Common
                             }
 
                             // 半角数字(小数点含む)5桁まで
-                            if (!string.IsNullOrEmpty(dtTarget.Rows[i]["M0180"].ToString()) && Decimal.TryParse(dtTarget.Rows[i]["M0180"].ToString(), out dmCheck) && dmCheck != 0 && string.IsNullOrEmpty(dtTarget.Rows[i][j].ToString()))
+                            if (dtTarget.Columns.Contains("M0180") && !string.IsNullOrEmpty(dtTarget.Rows[i]["M0180"].ToString()) && Decimal.TryParse(dtTarget.Rows[i]["M0180"].ToString(), out dmCheck) && dmCheck != 0 && string.IsNullOrEmpty(dtTarget.Rows[i][j].ToString()))
                             {
                                 System.Data.DataRow dr = dpReturn.NewRow();
                                 dr["ngTarget"] = "M0180";
                                 dr["ngReason"] = "「単室容積」を入力してください。";
                                 dpReturn.Rows.Add(dr);
                             }
-                            else if (!Decimal.TryParse(dtTarget.Rows[i]["M0180"].ToString(), out dmCheck) || dmCheck != 0 || !string.IsNullOrEmpty(dtTarget.Rows[i][j].ToString()))
+                            else if ((dtTarget.Columns.Contains("M0180") && Decimal.TryParse(dtTarget.Rows[i]["M0180"].ToString(), out dmCheck) && dmCheck != 0) || !string.IsNullOrEmpty(dtTarget.Rows[i][j].ToString()))
                             {
                                 // IsSyosu screens the character form first. The range and length
                                 // checks below run only when it passes.

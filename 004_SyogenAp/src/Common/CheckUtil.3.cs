@@ -1897,9 +1897,7 @@ namespace SyogenAp.Common
                                     if (dtTarget.Columns.Contains("V0510") && Decimal.TryParse(dtTarget.Rows[j]["V0510"].ToString(), out chTemp)) {
                                         calTemp = calTemp + chTemp;
                                     }
-                                    // In this branch the passenger term comes from V0530, while
-                                    // the branch condition still tests V0520.
-                                    if (dtTarget.Columns.Contains("V0530") && Decimal.TryParse(dtTarget.Rows[j]["V0530"].ToString(), out chTemp)) {
+                                    if (dtTarget.Columns.Contains("V0520") && Decimal.TryParse(dtTarget.Rows[j]["V0520"].ToString(), out chTemp)) {
                                         calTemp = calTemp + (chTemp * 55);
                                     }
                                     if (dtTarget.Columns.Contains("V0600") && Decimal.TryParse(dtTarget.Rows[j]["V0600"].ToString(), out chTemp)) {

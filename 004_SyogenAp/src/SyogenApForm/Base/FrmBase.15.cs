@@ -506,6 +506,11 @@ namespace SyogenAp.SyogenApForm.Base
                 for (int i = 0; i < _dtPaper.Rows.Count; i++)
                 {
                     isPrinting = true;
+                    // The previous page's form is closed before the next one is opened.
+                    if (isOutPutFormActive)
+                    {
+                        SyogenAp.Common.PrintUtil.crForm.Close();
+                    }
                     // The form file named in each page's Paper column is opened from a PRINT
                     // folder relative to the current directory. This lets every page use its own
                     // layout.
@@ -525,9 +530,8 @@ namespace SyogenAp.SyogenApForm.Base
                         }
 
                     }
-                    // A failed PrintOut stops the loop, but control still runs the Close and
-                    // OutEnd calls below. AbortDocument in the error block therefore runs after
-                    // the end call.
+                    // A failed PrintOut stops the loop. The Close below still runs, and the
+                    // document is aborted in the error block instead of ended.
                     err = SyogenAp.Common.PrintUtil.crForm.PrintOut();
                     if (err != 0)
                     {
@@ -537,11 +541,11 @@ namespace SyogenAp.SyogenApForm.Base
                     }
 
                 }
-                // This closes only the form opened for the last page. Earlier pages' forms are
-                // replaced by the next OpenForm call without a Close here.
+                // This closes the form opened for the last page; earlier pages' forms were closed
+                // in the loop.
                 SyogenAp.Common.PrintUtil.crForm.Close();
                 isOutPutFormActive = false;
-                err = pUtil.OutEnd(progressBar1, outPut);
+                err = isError ? 0 : pUtil.OutEnd(progressBar1, outPut);
                 if (err != 0)
                 {
                     isError = true;
@@ -558,6 +562,7 @@ namespace SyogenAp.SyogenApForm.Base
                 if (isPrinting)
                 {
                     SyogenAp.Common.PrintUtil.crDraw.AbortDocument();
+                    progressBar1.Visible = false;
                 }
                 // The form is normally closed before this point, so this branch only runs if a
                 // failure leaves the form flag set.

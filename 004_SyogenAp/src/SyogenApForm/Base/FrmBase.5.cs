@@ -27,11 +27,11 @@ namespace SyogenAp.SyogenApForm.Base
                               "", MessageBoxButtons.YesNo, MessageBoxIcon.Question)
                               == DialogResult.No)
                 {
-                    // Answering No rolls _dtCate back to the copy of _dtCateOrg and keeps the
-                    // panel open; _blCateEdit is left unchanged.
-                    _dtCate = _dtCateOrg.Copy();
+                    // Answering No keeps the panel open with the edits.
                     return;
                 }
+                // Answering Yes drops the edits by restoring the snapshot, as the function buttons do.
+                _dtCate = _dtCateOrg.Copy();
             }
             // Closing marks the state as not editing and returns the category button to its main
             // state.

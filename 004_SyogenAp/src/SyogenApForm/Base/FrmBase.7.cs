@@ -622,7 +622,8 @@ namespace SyogenAp.SyogenApForm.Base
                 this.dgvType4.DataSource = copyDt4;
                 this.dgvType5.DataSource = copyDt4;
 
-                if (this._dtCate != null && this._dtCate.Rows.Count > 0)
+                // With no type row to filter by, the category list is left empty.
+                if (this._dtCate != null && this._dtCate.Rows.Count > 0 && copyDt4.Rows.Count > this._selectTypeRow)
                 {
                     //類別存在する場合は、類別を格納
                     DataTable copyDt2 = this._dtCate.Copy();
@@ -639,10 +640,10 @@ namespace SyogenAp.SyogenApForm.Base
                                                                          " AND RV030 = '" + copyDt4.Rows[this._selectTypeRow]["RM030"].ToString() + "'", SyogenApConst.G_V0030, DataViewRowState.CurrentRows);
                     this.dgvCate4.DataSource = view.ToTable();
                 }
-                else if (this._dtCate.Rows.Count == 0)
+                else
                 {
                     //保存してない場合は、リスト取得には保存している情報を取得
-                    DataTable copyDt3 = this._dtCate.Copy();
+                    DataTable copyDt3 = this._dtCate.Clone();
                     this.dgvCate4.DataSource = copyDt3;
                 }
             }
@@ -693,10 +694,10 @@ namespace SyogenAp.SyogenApForm.Base
                 {
                     //「いいえ」が押されたとき
                     e.Cancel = true;
+
+                    return;
                 }
 
-                // This second prompt is still shown after No on the first one. The close stays
-                // cancelled because e.Cancel is never set back.
                 if (this._blFlgCsvSave == false)
                 {
                     // 終了確認メッセージ表示
@@ -717,6 +718,8 @@ namespace SyogenAp.SyogenApForm.Base
                 {
                     //「いいえ」が押されたとき
                     e.Cancel = true;
+
+                    return;
                 }               
 
                 if (this._blFlgCsvSave == false)
@@ -814,6 +817,7 @@ namespace SyogenAp.SyogenApForm.Base
                     }
 
                 }
+                parser.Close();
             }
             catch (Exception ex)
             {
@@ -847,6 +851,7 @@ namespace SyogenAp.SyogenApForm.Base
                     column["Name"] = row[1];
                     _dtCarName.Rows.Add(column);
                 }
+                parser.Close();
             }
             catch (Exception ex)
             {
@@ -877,6 +882,7 @@ namespace SyogenAp.SyogenApForm.Base
                     column["Name"] = row[1];
                     _dtCarFrame.Rows.Add(column);
                 }
+                parser.Close();
                 // 画面初期表示をブランク表示にするため追加
                 DataRow blankColumn = _dtCarFrame.NewRow();
                 blankColumn["Code"] = "";
@@ -917,6 +923,7 @@ namespace SyogenAp.SyogenApForm.Base
 
                     _dtGas.Rows.Add(column);
                 }
+                parser.Close();
             }
             catch (Exception ex)
             {
@@ -951,6 +958,7 @@ namespace SyogenAp.SyogenApForm.Base
 
                     _dtCodeJName.Rows.Add(column);
                 }
+                parser.Close();
             }
             catch (Exception ex)
             {

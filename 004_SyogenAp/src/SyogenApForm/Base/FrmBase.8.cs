@@ -104,6 +104,11 @@ namespace SyogenAp.SyogenApForm.Base
 
             this.tbxM0240.BackColor = System.Drawing.Color.White;
             
+            this.pnlV0010.BorderColor = System.Drawing.Color.MediumBlue;
+            this.pnlV0010.BackColor = System.Drawing.Color.White;
+
+            this.tbxV0010.BackColor = System.Drawing.Color.White;
+            
             this.pnlV0020.BorderColor = System.Drawing.Color.MediumBlue;
             this.pnlV0020.BackColor = System.Drawing.Color.White;
 
@@ -375,10 +380,12 @@ namespace SyogenAp.SyogenApForm.Base
             this.tbxV0750.BackColor = System.Drawing.Color.White;
             
             this.pnlV0755.BorderColor = System.Drawing.Color.MediumBlue;
+            this.pnlV0755.BackColor = System.Drawing.Color.White;
 
             this.tbxV0755.BackColor = System.Drawing.Color.White;
             
             this.pnlV0756.BorderColor = System.Drawing.Color.MediumBlue;
+            this.pnlV0756.BackColor = System.Drawing.Color.White;
 
             this.tbxV0756.BackColor = System.Drawing.Color.White;
             
@@ -438,6 +445,7 @@ namespace SyogenAp.SyogenApForm.Base
             this.tbxV0860.BackColor = System.Drawing.Color.White;
             
             this.pnlV0870.BorderColor = System.Drawing.Color.MediumBlue;
+            this.pnlV0870.BackColor = System.Drawing.Color.White;
 
             this.tbxV0870.BackColor = System.Drawing.Color.White;
             
@@ -446,6 +454,7 @@ namespace SyogenAp.SyogenApForm.Base
             this.tbxV0870.BackColor = System.Drawing.Color.White;
             
             this.pnlV0880.BorderColor = System.Drawing.Color.MediumBlue;
+            this.pnlV0880.BackColor = System.Drawing.Color.White;
 
             this.tbxV0880.BackColor = System.Drawing.Color.White;
             
@@ -2580,9 +2589,9 @@ namespace SyogenAp.SyogenApForm.Base
             // V0930. The comparison is exact, so only "01", "02" and "03" qualify; "1" or "01 "
             // does not. When flgNirin is false, V0930 keeps the colour from the table or from the
             // reset.
-            if (styleTypeCode.Equals("01") ||
-                styleTypeCode.Equals("02") ||
-                styleTypeCode.Equals("03"))
+            if ("01".Equals(styleTypeCode) ||
+                "02".Equals(styleTypeCode) ||
+                "03".Equals(styleTypeCode))
             {
                 // Worked example: style type "02" with flgNirin true and a V0930 cell of "0". The
                 // loop first makes V0930 blue on the not-setting colour, then this block turns its

@@ -147,93 +147,96 @@ namespace SyogenAp.SyogenApForm.Base
                     //エンコード
                     Encoding enc = Encoding.GetEncoding("Shift_JIS");
                     Stream stream = saveFileDialog1.OpenFile();
-                    StreamWriter writer = new StreamWriter(stream, enc);
-                    StringBuilder csvData = new StringBuilder();
-                    //型式リスト
-                    for (int i = 0; i < _dtType.Rows.Count; i++)
+                    // Disposing the writer closes the stream too, also when a write throws.
+                    using (StreamWriter writer = new StreamWriter(stream, enc))
                     {
-                        //タイトル行取得
-                        string csvTitle = _dtType.Rows[i][SyogenApConst.TITLE_ROW].ToString();
-                        // Each record is written under its own header line, built from its
-                        // TITLE_ROW. The file therefore has two lines per record: names unquoted,
-                        // then values quoted.
-                        string[] csvTitleArray = csvTitle.Split(',');
-                        //タイトル行
-                        csvData.Append("");
-                        foreach (string csvTitleVal in csvTitleArray)
+                        StringBuilder csvData = new StringBuilder();
+                        //型式リスト
+                        for (int i = 0; i < _dtType.Rows.Count; i++)
                         {
-                            // A comma is added only when the builder already has text. For titles
-                            // "RM010,RM020" and values A and B, the lines are RM010,RM020 and
-                            // "A","B".
-                            if (!csvData.ToString().Equals(""))
+                            //タイトル行取得
+                            string csvTitle = _dtType.Rows[i][SyogenApConst.TITLE_ROW].ToString();
+                            // Each record is written under its own header line, built from its
+                            // TITLE_ROW. The file therefore has two lines per record: names unquoted,
+                            // then values quoted.
+                            string[] csvTitleArray = csvTitle.Split(',');
+                            //タイトル行
+                            csvData.Append("");
+                            foreach (string csvTitleVal in csvTitleArray)
                             {
-                                csvData.Append(",");
+                                // A comma is added only when the builder already has text. For titles
+                                // "RM010,RM020" and values A and B, the lines are RM010,RM020 and
+                                // "A","B".
+                                if (!csvData.ToString().Equals(""))
+                                {
+                                    csvData.Append(",");
+                                }
+                                csvData.Append(csvTitleVal);
                             }
-                            csvData.Append(csvTitleVal);
-                        }
-                        writer.WriteLine(csvData);
-                        csvData.Clear();
-                        //値行
-                        csvData.Append("");
-                        foreach (string csvMemberA in csvTitleArray)
-                        {
-                            if (!csvData.ToString().Equals(""))
-                            {
-                                csvData.Append(",");
-                            }
-                            csvData.Append("\"");
-                            csvData.Append(_dtType.Rows[i][csvMemberA]);
-                            csvData.Append("\"");
-                        }
-                        writer.WriteLine(csvData);
-                        csvData.Clear();
-                    }
-                    //類別リスト
-                    csvData.Clear();
-                    // All category records are written after all model records. LoadData tells
-                    // them apart only by the first header field, RV010 versus RM010.
-                    for (int i = 0; i < _dtCate.Rows.Count; i++)
-                    {
-                        //タイトル行取得
-                        string csvTitle = _dtCate.Rows[i][SyogenApConst.TITLE_ROW].ToString();
-                        string[] csvTitleArray = csvTitle.Split(',');
-                        //タイトル行
-                        csvData.Append("");
-                        foreach (string csvMemberB in csvTitleArray)
-                        {
-                            // The TITLE_ROW name itself is never written as a header field.
-                            if (!csvMemberB.Equals(SyogenApConst.TITLE_ROW))
+                            writer.WriteLine(csvData);
+                            csvData.Clear();
+                            //値行
+                            csvData.Append("");
+                            foreach (string csvMemberA in csvTitleArray)
                             {
                                 if (!csvData.ToString().Equals(""))
                                 {
                                     csvData.Append(",");
                                 }
-                                csvData.Append(csvMemberB);
+                                csvData.Append("\"");
+                                csvData.Append(_dtType.Rows[i][csvMemberA].ToString().Replace("\"", "\"\""));
+                                csvData.Append("\"");
                             }
+                            writer.WriteLine(csvData);
+                            csvData.Clear();
                         }
-                        writer.WriteLine(csvData);
+                        //類別リスト
                         csvData.Clear();
-                        //値行
-                        csvData.Append("");
-                        foreach (string csvMemberE in csvTitleArray)
+                        // All category records are written after all model records. LoadData tells
+                        // them apart only by the first header field, RV010 versus RM010.
+                        for (int i = 0; i < _dtCate.Rows.Count; i++)
                         {
-                            if (!csvData.ToString().Equals(""))
+                            //タイトル行取得
+                            string csvTitle = _dtCate.Rows[i][SyogenApConst.TITLE_ROW].ToString();
+                            string[] csvTitleArray = csvTitle.Split(',');
+                            //タイトル行
+                            csvData.Append("");
+                            foreach (string csvMemberB in csvTitleArray)
                             {
-                                csvData.Append(",");
+                                // The TITLE_ROW name itself is never written as a header field.
+                                if (!csvMemberB.Equals(SyogenApConst.TITLE_ROW))
+                                {
+                                    if (!csvData.ToString().Equals(""))
+                                    {
+                                        csvData.Append(",");
+                                    }
+                                    csvData.Append(csvMemberB);
+                                }
                             }
-                            csvData.Append("\"");
-                            csvData.Append(_dtCate.Rows[i][csvMemberE]);
-                            csvData.Append("\"");
+                            writer.WriteLine(csvData);
+                            csvData.Clear();
+                            //値行
+                            csvData.Append("");
+                            foreach (string csvMemberE in csvTitleArray)
+                            {
+                                if (!csvData.ToString().Equals(""))
+                                {
+                                    csvData.Append(",");
+                                }
+                                csvData.Append("\"");
+                                csvData.Append(_dtCate.Rows[i][csvMemberE].ToString().Replace("\"", "\"\""));
+                                csvData.Append("\"");
+                            }
+                            writer.WriteLine(csvData);
+                            csvData.Clear();
                         }
-                        writer.WriteLine(csvData);
-                        csvData.Clear();
+
+                        writer.Close();
+                        stream.Close();
+
+                        //ファイル保存フラグ
+                        _blFlgCsvSave = true;
                     }
-
-                    writer.Close();
-                    stream.Close();
-
-                    //ファイル保存フラグ
-                    _blFlgCsvSave = true;
                 }
             }
             catch (Exception ex)
@@ -422,6 +425,7 @@ namespace SyogenAp.SyogenApForm.Base
         /// </summary>
         private bool LoadData(string fileName)
         {
+            TextFieldParser csvReader = null;
             try
             {
                 // The tables are replaced at the start, so a failed read leaves them partly
@@ -437,7 +441,7 @@ namespace SyogenAp.SyogenApForm.Base
                 string[] gTitleRow = null;
 
                 //ファイルの中身を読み取る
-                TextFieldParser csvReader = new TextFieldParser(fileName, Encoding.GetEncoding("Shift_JIS"));
+                csvReader = new TextFieldParser(fileName, Encoding.GetEncoding("Shift_JIS"));
                 csvReader.TextFieldType = FieldType.Delimited;
                 csvReader.SetDelimiters(new [] { "," });
 
@@ -571,6 +575,14 @@ namespace SyogenAp.SyogenApForm.Base
                 Logger.WriteError(ex);
                 return false;
             }
+            finally
+            {
+                // Closed on every return, so the file is not left open after a refused or failed read.
+                if (csvReader != null)
+                {
+                    csvReader.Close();
+                }
+            }
         }
 
         /// <summary>
@@ -628,11 +640,10 @@ namespace SyogenAp.SyogenApForm.Base
                 if (MessageBox.Show("型式情報を編集しています。\r\n型式作成処理を終了しますか？", "",
                         MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                 {
-                    // Answering No keeps the panel open but reverts _dtType to the snapshot taken
-                    // when editing began. The edit flag stays false.
-                    _dtType = _dtTypeOrg.Copy(); //オリジナル情報をリストアする
+                    // Answering No keeps the panel open with the edits. The edit flag stays false.
                     return;
                 }
+                _dtType = _dtTypeOrg.Copy(); //オリジナル情報をリストアする
             }
 
             _blTypeEdit = true;
