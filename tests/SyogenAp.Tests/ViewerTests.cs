@@ -8,7 +8,7 @@ using Xunit;
 namespace SyogenAp.Tests
 {
     /// <summary>
-    /// The viewer wrapper (003) and the event provider (001) over the viewer stand-in.
+    /// The viewer wrapper (AxCoReportsView) and the event provider (CoReportsView) over the viewer stand-in.
     /// </summary>
     public class ViewerTests : IDisposable
     {
