@@ -265,23 +265,23 @@ namespace SyogenAp.Common
 
         public static string LeftB(System.Text.Encoding encoding, string s, int maxByteCount)
         {
-            byte[] array_bytes = encoding.GetBytes(s);
+            byte[] bytes = encoding.GetBytes(s);
 
-            if (array_bytes.Length <= maxByteCount)
+            if (bytes.Length <= maxByteCount)
                 return s;
 
             // Decoding the first maxByteCount bytes gives the character count to cut s at. If the
             // cut splits a two-byte character, the partial byte still decodes to one character, so
-            // s2 can be one character too long.
-            string s2 = s.Substring(0, encoding.GetString(array_bytes, 0, (int)maxByteCount).Length);
+            // truncated can be one character too long.
+            string truncated = s.Substring(0, encoding.GetString(bytes, 0, maxByteCount).Length);
 
             // This drops characters until the byte limit holds. With "あいう" (6 bytes) and a limit
-            // of 3, the decode yields two characters, so s2 is "あい" (4 bytes), which is trimmed to
+            // of 3, the decode yields two characters, so truncated is "あい" (4 bytes), which is trimmed to
             // "あ".
-            while (encoding.GetByteCount(s2) > maxByteCount)
-                s2 = s2.Substring(0, s2.Length - 1);
+            while (encoding.GetByteCount(truncated) > maxByteCount)
+                truncated = truncated.Substring(0, truncated.Length - 1);
 
-            return s2;
+            return truncated;
         }
 
 
@@ -324,7 +324,7 @@ namespace SyogenAp.Common
             {
                 // Single quotes in the column name are doubled so the DataTable.Select filter
                 // stays one string literal. A category code must exist with TypeCateKbn '1'.
-                DataRow[] rowItemName = dtCodeJName.Select("Code = '" + dtCate.Columns[i].ColumnName.ToString().Replace("'", "''") + "' AND TypeCateKbn = '1'");
+                DataRow[] rowItemName = dtCodeJName.Select("Code = '" + dtCate.Columns[i].ColumnName.Replace("'", "''") + "' AND TypeCateKbn = '1'");
                 if (rowItemName.Length <= 0)
                 {
                     MessageBox.Show("項目コード（類別）に誤りがあります。", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -337,7 +337,7 @@ namespace SyogenAp.Common
             {
                 // A model code must exist with TypeCateKbn '0'. The same code listed only as a
                 // category still fails.
-                DataRow[] rowItemName = dtCodeJName.Select("Code = '" + dtType.Columns[i].ColumnName.ToString().Replace("'", "''") + "' AND TypeCateKbn = '0'");
+                DataRow[] rowItemName = dtCodeJName.Select("Code = '" + dtType.Columns[i].ColumnName.Replace("'", "''") + "' AND TypeCateKbn = '0'");
                 if (rowItemName.Length <= 0)
                 {
                     MessageBox.Show("項目コード（型式）に誤りがあります。", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -394,10 +394,10 @@ namespace SyogenAp.Common
             // M0270様式種別チェック
             for (int i = 0; i < dtType.Rows.Count; i++)
             {
-                decimal d_T;
+                decimal styleKind;
                 // The value must be exactly two characters and parse within 0-16. "05" and "16"
                 // pass; "5" fails on length and "17" fails on range.
-                if (!decimal.TryParse(dtType.Rows[i][SyogenApConst.G_M0270].ToString(), out d_T) || dtType.Rows[i][SyogenApConst.G_M0270].ToString().Length != 2 || d_T > 16 || d_T < 0)
+                if (!decimal.TryParse(dtType.Rows[i][SyogenApConst.G_M0270].ToString(), out styleKind) || dtType.Rows[i][SyogenApConst.G_M0270].ToString().Length != 2 || styleKind > 16 || styleKind < 0)
                 {
                     MessageBox.Show("「M0270(様式種別)」に誤りがあります。", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return false;
