@@ -345,7 +345,7 @@ namespace SyogenAp.Common
                 }
             }
 
-            // RM0020存在チェック
+            // RM020存在チェック
             for (int i = 0; i < dtType.Rows.Count; i++)
             {
                 // IndexOf tests containment, so the title cell only has to include the code
@@ -358,7 +358,7 @@ namespace SyogenAp.Common
                 }
             }
 
-            // RM0030存在チェック
+            // RM030存在チェック
             for (int i = 0; i < dtType.Rows.Count; i++)
             {
                 intIndex = dtType.Rows[i][SyogenApConst.TITLE_ROW].ToString().IndexOf(SyogenApConst.G_RM030);
