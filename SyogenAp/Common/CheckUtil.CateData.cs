@@ -22,14 +22,14 @@ namespace SyogenAp.Common
             dtResult.Columns.Add("ngReason");
 
             // 類別仕様説明の合計バイト数を計算する為に使用
-            int checkNum = 0;
+            int descByteTotal = 0;
 
             // ①項目値のチェック
 
             // レコード数だけループする
             for (int j = 0; j < dtTarget.Rows.Count; j++) {
-                // checkNumの初期化
-                checkNum = 0;
+                // descByteTotalの初期化
+                descByteTotal = 0;
 
                 // 項目チェックはdtTargetの長さだけループ
                 for (int i = 0; i < dtTarget.Columns.Count; i++) {
@@ -130,15 +130,15 @@ namespace SyogenAp.Common
                                 dtResult.Rows.Add(dr);
 
                             } else { // 項目の文字数が60より大きくない場合だけ、NGかチェック
-                                // Fields V0050 to V0240 share checkNum. For example, four fields
+                                // Fields V0050 to V0240 share descByteTotal. For example, four fields
                                 // of 60 bytes make 240, and a fifth of 20 makes 260, so the fifth
                                 // field is flagged.
-                                checkNum = checkNum + LenB(dtTarget.Rows[j][i].ToString());
+                                descByteTotal = descByteTotal + LenB(dtTarget.Rows[j][i].ToString());
 
                                 // After the total passes 250, every later non-blank field in this
-                                // group adds its own error row, because checkNum only grows within
+                                // group adds its own error row, because descByteTotal only grows within
                                 // the row.
-                                if (checkNum > 250) {
+                                if (descByteTotal > 250) {
                                     DataRow dr = dtResult.NewRow();
                                     dr["ngTarget"] = "V0050";
                                     dr["ngReason"] = "類別仕様説明は合計250バイト以内で入力してください。";
@@ -157,9 +157,9 @@ namespace SyogenAp.Common
                                 dtResult.Rows.Add(dr);
 
                             } else { // 項目の文字数が60より大きくない場合だけ、NGかチェック
-                                checkNum = checkNum + LenB(dtTarget.Rows[j][i].ToString());
+                                descByteTotal = descByteTotal + LenB(dtTarget.Rows[j][i].ToString());
 
-                                if (checkNum > 250) {
+                                if (descByteTotal > 250) {
                                     DataRow dr = dtResult.NewRow();
                                     dr["ngTarget"] = "V0060";
                                     dr["ngReason"] = "類別仕様説明は合計250バイト以内で入力してください。";
@@ -179,9 +179,9 @@ namespace SyogenAp.Common
                                 dtResult.Rows.Add(dr);
 
                             } else { // 項目の文字数が60より大きくない場合だけ、NGかチェック
-                                checkNum = checkNum + LenB(dtTarget.Rows[j][i].ToString());
+                                descByteTotal = descByteTotal + LenB(dtTarget.Rows[j][i].ToString());
 
-                                if (checkNum > 250) {
+                                if (descByteTotal > 250) {
                                     DataRow dr = dtResult.NewRow();
                                     dr["ngTarget"] = "V0070";
                                     dr["ngReason"] = "類別仕様説明は合計250バイト以内で入力してください。";
@@ -200,9 +200,9 @@ namespace SyogenAp.Common
                                 dtResult.Rows.Add(dr);
 
                             } else { // 項目の文字数が60より大きくない場合だけ、NGかチェック
-                                checkNum = checkNum + LenB(dtTarget.Rows[j][i].ToString());
+                                descByteTotal = descByteTotal + LenB(dtTarget.Rows[j][i].ToString());
 
-                                if (checkNum > 250) {
+                                if (descByteTotal > 250) {
                                     DataRow dr = dtResult.NewRow();
                                     dr["ngTarget"] = "V0080";
                                     dr["ngReason"] = "類別仕様説明は合計250バイト以内で入力してください。";
@@ -221,9 +221,9 @@ namespace SyogenAp.Common
                                 dtResult.Rows.Add(dr);
 
                             } else { // 項目の文字数が60より大きくない場合だけ、NGかチェック
-                                checkNum = checkNum + LenB(dtTarget.Rows[j][i].ToString());
+                                descByteTotal = descByteTotal + LenB(dtTarget.Rows[j][i].ToString());
 
-                                if (checkNum > 250) {
+                                if (descByteTotal > 250) {
                                     DataRow dr = dtResult.NewRow();
                                     dr["ngTarget"] = "V0090";
                                     dr["ngReason"] = "類別仕様説明は合計250バイト以内で入力してください。";
@@ -242,9 +242,9 @@ namespace SyogenAp.Common
                                 dtResult.Rows.Add(dr);
 
                             } else { // 項目の文字数が60より大きくない場合だけ、NGかチェック
-                                checkNum = checkNum + LenB(dtTarget.Rows[j][i].ToString());
+                                descByteTotal = descByteTotal + LenB(dtTarget.Rows[j][i].ToString());
 
-                                if (checkNum > 250) {
+                                if (descByteTotal > 250) {
                                     DataRow dr = dtResult.NewRow();
                                     dr["ngTarget"] = "V0100";
                                     dr["ngReason"] = "類別仕様説明は合計250バイト以内で入力してください。";
@@ -263,9 +263,9 @@ namespace SyogenAp.Common
                                 dtResult.Rows.Add(dr);
 
                             } else { // 項目の文字数が60より大きくない場合だけ、NGかチェック
-                                checkNum = checkNum + LenB(dtTarget.Rows[j][i].ToString());
+                                descByteTotal = descByteTotal + LenB(dtTarget.Rows[j][i].ToString());
 
-                                if (checkNum > 250) {
+                                if (descByteTotal > 250) {
                                     DataRow dr = dtResult.NewRow();
                                     dr["ngTarget"] = "V0110";
                                     dr["ngReason"] = "類別仕様説明は合計250バイト以内で入力してください。";
@@ -284,9 +284,9 @@ namespace SyogenAp.Common
                                 dtResult.Rows.Add(dr);
 
                             } else { // 項目の文字数が60より大きくない場合だけ、NGかチェック
-                                checkNum = checkNum + LenB(dtTarget.Rows[j][i].ToString());
+                                descByteTotal = descByteTotal + LenB(dtTarget.Rows[j][i].ToString());
 
-                                if (checkNum > 250) {
+                                if (descByteTotal > 250) {
                                     DataRow dr = dtResult.NewRow();
                                     dr["ngTarget"] = "V0120";
                                     dr["ngReason"] = "類別仕様説明は合計250バイト以内で入力してください。";
@@ -305,9 +305,9 @@ namespace SyogenAp.Common
                                 dtResult.Rows.Add(dr);
 
                             } else { // 項目の文字数が60より大きくない場合だけ、NGかチェック
-                                checkNum = checkNum + LenB(dtTarget.Rows[j][i].ToString());
+                                descByteTotal = descByteTotal + LenB(dtTarget.Rows[j][i].ToString());
 
-                                if (checkNum > 250) {
+                                if (descByteTotal > 250) {
                                     DataRow dr = dtResult.NewRow();
                                     dr["ngTarget"] = "V0130";
                                     dr["ngReason"] = "類別仕様説明は合計250バイト以内で入力してください。";
@@ -326,9 +326,9 @@ namespace SyogenAp.Common
                                 dtResult.Rows.Add(dr);
 
                             } else { // 項目の文字数が60より大きくない場合だけ、NGかチェック
-                                checkNum = checkNum + LenB(dtTarget.Rows[j][i].ToString());
+                                descByteTotal = descByteTotal + LenB(dtTarget.Rows[j][i].ToString());
 
-                                if (checkNum > 250) {
+                                if (descByteTotal > 250) {
                                     DataRow dr = dtResult.NewRow();
                                     dr["ngTarget"] = "V0140";
                                     dr["ngReason"] = "類別仕様説明は合計250バイト以内で入力してください。";
@@ -347,9 +347,9 @@ namespace SyogenAp.Common
                                 dtResult.Rows.Add(dr);
 
                             } else { // 項目の文字数が60より大きくない場合だけ、NGかチェック
-                                checkNum = checkNum + LenB(dtTarget.Rows[j][i].ToString());
+                                descByteTotal = descByteTotal + LenB(dtTarget.Rows[j][i].ToString());
 
-                                if (checkNum > 250) {
+                                if (descByteTotal > 250) {
                                     DataRow dr = dtResult.NewRow();
                                     dr["ngTarget"] = "V0150";
                                     dr["ngReason"] = "類別仕様説明は合計250バイト以内で入力してください。";
@@ -368,9 +368,9 @@ namespace SyogenAp.Common
                                 dtResult.Rows.Add(dr);
 
                             } else { // 項目の文字数が60より大きくない場合だけ、NGかチェック
-                                checkNum = checkNum + LenB(dtTarget.Rows[j][i].ToString());
+                                descByteTotal = descByteTotal + LenB(dtTarget.Rows[j][i].ToString());
 
-                                if (checkNum > 250) {
+                                if (descByteTotal > 250) {
                                     DataRow dr = dtResult.NewRow();
                                     dr["ngTarget"] = "V0160";
                                     dr["ngReason"] = "類別仕様説明は合計250バイト以内で入力してください。";
@@ -389,9 +389,9 @@ namespace SyogenAp.Common
                                 dtResult.Rows.Add(dr);
 
                             } else { // 項目の文字数が60より大きくない場合だけ、NGかチェック
-                                checkNum = checkNum + LenB(dtTarget.Rows[j][i].ToString());
+                                descByteTotal = descByteTotal + LenB(dtTarget.Rows[j][i].ToString());
 
-                                if (checkNum > 250) {
+                                if (descByteTotal > 250) {
                                     DataRow dr = dtResult.NewRow();
                                     dr["ngTarget"] = "V0170";
                                     dr["ngReason"] = "類別仕様説明は合計250バイト以内で入力してください。";
@@ -410,9 +410,9 @@ namespace SyogenAp.Common
                                 dtResult.Rows.Add(dr);
 
                             } else { // 項目の文字数が60より大きくない場合だけ、NGかチェック
-                                checkNum = checkNum + LenB(dtTarget.Rows[j][i].ToString());
+                                descByteTotal = descByteTotal + LenB(dtTarget.Rows[j][i].ToString());
 
-                                if (checkNum > 250) {
+                                if (descByteTotal > 250) {
                                     DataRow dr = dtResult.NewRow();
                                     dr["ngTarget"] = "V0180";
                                     dr["ngReason"] = "類別仕様説明は合計250バイト以内で入力してください。";
@@ -431,9 +431,9 @@ namespace SyogenAp.Common
                                 dtResult.Rows.Add(dr);
 
                             } else { // 項目の文字数が60より大きくない場合だけ、NGかチェック
-                                checkNum = checkNum + LenB(dtTarget.Rows[j][i].ToString());
+                                descByteTotal = descByteTotal + LenB(dtTarget.Rows[j][i].ToString());
 
-                                if (checkNum > 250) {
+                                if (descByteTotal > 250) {
                                     DataRow dr = dtResult.NewRow();
                                     dr["ngTarget"] = "V0190";
                                     dr["ngReason"] = "類別仕様説明は合計250バイト以内で入力してください。";
@@ -452,9 +452,9 @@ namespace SyogenAp.Common
                                 dtResult.Rows.Add(dr);
 
                             } else { // 項目の文字数が60より大きくない場合だけ、NGかチェック
-                                checkNum = checkNum + LenB(dtTarget.Rows[j][i].ToString());
+                                descByteTotal = descByteTotal + LenB(dtTarget.Rows[j][i].ToString());
 
-                                if (checkNum > 250) {
+                                if (descByteTotal > 250) {
                                     DataRow dr = dtResult.NewRow();
                                     dr["ngTarget"] = "V0200";
                                     dr["ngReason"] = "類別仕様説明は合計250バイト以内で入力してください。";
@@ -473,9 +473,9 @@ namespace SyogenAp.Common
                                 dtResult.Rows.Add(dr);
 
                             } else { // 項目の文字数が60より大きくない場合だけ、NGかチェック
-                                checkNum = checkNum + LenB(dtTarget.Rows[j][i].ToString());
+                                descByteTotal = descByteTotal + LenB(dtTarget.Rows[j][i].ToString());
 
-                                if (checkNum > 250) {
+                                if (descByteTotal > 250) {
                                     DataRow dr = dtResult.NewRow();
                                     dr["ngTarget"] = "V0210";
                                     dr["ngReason"] = "類別仕様説明は合計250バイト以内で入力してください。";
@@ -495,10 +495,10 @@ namespace SyogenAp.Common
 
                             } else {
                                 // Same cumulative rule as the fields above: this field's bytes are
-                                // added to checkNum for the row.
-                                checkNum = checkNum + LenB(dtTarget.Rows[j][i].ToString());
+                                // added to descByteTotal for the row.
+                                descByteTotal = descByteTotal + LenB(dtTarget.Rows[j][i].ToString());
 
-                                if (checkNum > 250) {
+                                if (descByteTotal > 250) {
                                     DataRow dr = dtResult.NewRow();
                                     dr["ngTarget"] = "V0220";
                                     dr["ngReason"] = "類別仕様説明は合計250バイト以内で入力してください。";
@@ -517,9 +517,9 @@ namespace SyogenAp.Common
                                 dtResult.Rows.Add(dr);
 
                             } else {
-                                checkNum = checkNum + LenB(dtTarget.Rows[j][i].ToString());
+                                descByteTotal = descByteTotal + LenB(dtTarget.Rows[j][i].ToString());
 
-                                if (checkNum > 250) {
+                                if (descByteTotal > 250) {
                                     DataRow dr = dtResult.NewRow();
                                     dr["ngTarget"] = "V0230";
                                     dr["ngReason"] = "類別仕様説明は合計250バイト以内で入力してください。";
@@ -538,9 +538,9 @@ namespace SyogenAp.Common
                                 dtResult.Rows.Add(dr);
 
                             } else {
-                                checkNum = checkNum + LenB(dtTarget.Rows[j][i].ToString());
+                                descByteTotal = descByteTotal + LenB(dtTarget.Rows[j][i].ToString());
 
-                                if (checkNum > 250) {
+                                if (descByteTotal > 250) {
                                     DataRow dr = dtResult.NewRow();
                                     dr["ngTarget"] = "V0240";
                                     dr["ngReason"] = "類別仕様説明は合計250バイト以内で入力してください。";
