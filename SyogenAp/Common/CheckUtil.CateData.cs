@@ -1067,21 +1067,21 @@ namespace SyogenAp.Common
 
                             } else {
                                 // 各軸の輪荷重の合計を算出
-                                Decimal addTargetNum = 0;
+                                Decimal axleLoadSum = 0;
                                 // Fields that fail Decimal.TryParse are skipped here rather than
                                 // counted as zero errors. A non-numeric part therefore shrinks the
                                 // sum, and that part is flagged by its own column check.
                                 if (dtTarget.Columns.Contains("V0470") && Decimal.TryParse(dtTarget.Rows[j]["V0470"].ToString(), out temp)) {
-                                    addTargetNum = addTargetNum + temp;
+                                    axleLoadSum = axleLoadSum + temp;
                                 }
                                 if (dtTarget.Columns.Contains("V0480") && Decimal.TryParse(dtTarget.Rows[j]["V0480"].ToString(), out temp)) {
-                                    addTargetNum = addTargetNum + temp;
+                                    axleLoadSum = axleLoadSum + temp;
                                 }
                                 if (dtTarget.Columns.Contains("V0490") && Decimal.TryParse(dtTarget.Rows[j]["V0490"].ToString(), out temp)) {
-                                    addTargetNum = addTargetNum + temp;
+                                    axleLoadSum = axleLoadSum + temp;
                                 }
                                 if (dtTarget.Columns.Contains("V0500") && Decimal.TryParse(dtTarget.Rows[j]["V0500"].ToString(), out temp)) {
-                                    addTargetNum = addTargetNum + temp;
+                                    axleLoadSum = axleLoadSum + temp;
                                 }
 
                                 // NGパターン②：10～99999までの半角数字ではない場合
@@ -1098,7 +1098,7 @@ namespace SyogenAp.Common
                                     dtResult.Rows.Add(dr);
 
                                 // NGパターン③：それぞれの輪荷重の合計ではない場合
-                                } else if (temp != addTargetNum) {
+                                } else if (temp != axleLoadSum) {
                                     DataRow dr = dtResult.NewRow();
                                     dr["ngTarget"] = "V0510";
                                     dr["ngReason"] = "各軸重と合計の値を確認してください。";
@@ -1707,20 +1707,20 @@ namespace SyogenAp.Common
 
                             } else {
                                 // 各軸重の合計を算出
-                                Decimal addTargetNum = 0;
+                                Decimal axleLoadSum = 0;
                                 // Only V0620, V0650, V0670 and V0700 make up this sum. Unparsable
                                 // values are skipped.
                                 if (dtTarget.Columns.Contains("V0620") && Decimal.TryParse(dtTarget.Rows[j]["V0620"].ToString(), out temp)) {
-                                    addTargetNum = addTargetNum + temp;
+                                    axleLoadSum = axleLoadSum + temp;
                                 }
                                 if (dtTarget.Columns.Contains("V0650") && Decimal.TryParse(dtTarget.Rows[j]["V0650"].ToString(), out temp)) {
-                                    addTargetNum = addTargetNum + temp;
+                                    axleLoadSum = axleLoadSum + temp;
                                 }
                                 if (dtTarget.Columns.Contains("V0670") && Decimal.TryParse(dtTarget.Rows[j]["V0670"].ToString(), out temp)) {
-                                    addTargetNum = addTargetNum + temp;
+                                    axleLoadSum = axleLoadSum + temp;
                                 }
                                 if (dtTarget.Columns.Contains("V0700") && Decimal.TryParse(dtTarget.Rows[j]["V0700"].ToString(), out temp)) {
-                                    addTargetNum = addTargetNum + temp;
+                                    axleLoadSum = axleLoadSum + temp;
                                 }
 
                                 // NGパターン②：入力されていて（同時入力必須項目）、且つ、10～99999までの半角数字ではない場合
@@ -1738,7 +1738,7 @@ namespace SyogenAp.Common
                                     dtResult.Rows.Add(dr);
 
                                     // NGパターン④：それぞれの軸重の合計ではない場合
-                                } else if (temp != addTargetNum) {
+                                } else if (temp != axleLoadSum) {
                                     DataRow dr = dtResult.NewRow();
                                     dr["ngTarget"] = "V0730";
                                     dr["ngReason"] = "各軸重と合計の値を確認してください。";
@@ -1752,29 +1752,29 @@ namespace SyogenAp.Common
 
                                     // Each passenger counts as 55 per person. Each V0550 person
                                     // counts as 55 divided by 1.5, with the total rounded down.
-                                    Decimal calTemp = 0;
+                                    Decimal expectedTotal = 0;
                                     Decimal chTemp = 0;
                                     if (dtTarget.Columns.Contains("V0510") && Decimal.TryParse(dtTarget.Rows[j]["V0510"].ToString(), out chTemp)) {
-                                        calTemp = calTemp + chTemp;
+                                        expectedTotal = expectedTotal + chTemp;
                                     }
                                     // 定員1人を55kgとして計算
                                     if (dtTarget.Columns.Contains("V0540") && Decimal.TryParse(dtTarget.Rows[j]["V0540"].ToString(), out chTemp)) {
-                                        calTemp = calTemp + (chTemp * 55);
+                                        expectedTotal = expectedTotal + (chTemp * 55);
                                     }
                                     // 55kgに人数を掛け1.5で割った値の端数を切り捨てて計算
                                     if (dtTarget.Columns.Contains("V0550") && Decimal.TryParse(dtTarget.Rows[j]["V0550"].ToString(), out chTemp)) {
                                         // Example: V0510 = 1000, V0540 = 2 gives 110, V0550 = 3
                                         // gives floor(165 / 1.5) = 110, and V0590 = 200, for an
                                         // expected V0730 of 1420.
-                                        calTemp = calTemp + Decimal.Floor((chTemp * 55) / (1.5m));
+                                        expectedTotal = expectedTotal + Decimal.Floor((chTemp * 55) / (1.5m));
                                     }
                                     if (dtTarget.Columns.Contains("V0590") && Decimal.TryParse(dtTarget.Rows[j]["V0590"].ToString(), out chTemp)) {
-                                        calTemp = calTemp + chTemp;
+                                        expectedTotal = expectedTotal + chTemp;
                                     }
 
                                     // This test is reached only after the axle sum already
                                     // matched, so both conditions must hold at once.
-                                    if (temp != calTemp) {
+                                    if (temp != expectedTotal) {
                                         DataRow dr = dtResult.NewRow();
                                         dr["ngTarget"] = "V0730";
                                         dr["ngReason"] = "車両重量、定員、最大積載量と合計の値を確認してください。";
@@ -1785,18 +1785,18 @@ namespace SyogenAp.Common
 
                                     // Example: V0510 = 1000, V0520 = 4 gives 220, and V0590 = 300,
                                     // for an expected total of 1520.
-                                    Decimal calTemp = 0;
+                                    Decimal expectedTotal = 0;
                                     Decimal chTemp = 0;
                                     if (dtTarget.Columns.Contains("V0510") && Decimal.TryParse(dtTarget.Rows[j]["V0510"].ToString(), out chTemp)) {
-                                        calTemp = calTemp + chTemp;
+                                        expectedTotal = expectedTotal + chTemp;
                                     }
                                     if (dtTarget.Columns.Contains("V0520") && Decimal.TryParse(dtTarget.Rows[j]["V0520"].ToString(), out chTemp)) {
-                                        calTemp = calTemp + (chTemp * 55);
+                                        expectedTotal = expectedTotal + (chTemp * 55);
                                     }
                                     if (dtTarget.Columns.Contains("V0590") && Decimal.TryParse(dtTarget.Rows[j]["V0590"].ToString(), out chTemp)) {
-                                        calTemp = calTemp + chTemp;
+                                        expectedTotal = expectedTotal + chTemp;
                                     }
-                                    if (temp != calTemp) {
+                                    if (temp != expectedTotal) {
                                         DataRow dr = dtResult.NewRow();
                                         dr["ngTarget"] = "V0730";
                                         dr["ngReason"] = "車両重量、定員、最大積載量と合計の値を確認してください。";
@@ -1826,18 +1826,18 @@ namespace SyogenAp.Common
 
                             } else {
                                 // 各軸重の合計を算出
-                                Decimal addTargetNum = 0;
+                                Decimal axleLoadSum = 0;
                                 if (dtTarget.Columns.Contains("V0630") && Decimal.TryParse(dtTarget.Rows[j]["V0630"].ToString(), out temp)) {
-                                    addTargetNum = addTargetNum + temp;
+                                    axleLoadSum = axleLoadSum + temp;
                                 }
                                 if (dtTarget.Columns.Contains("V0660") && Decimal.TryParse(dtTarget.Rows[j]["V0660"].ToString(), out temp)) {
-                                    addTargetNum = addTargetNum + temp;
+                                    axleLoadSum = axleLoadSum + temp;
                                 }
                                 if (dtTarget.Columns.Contains("V0680") && Decimal.TryParse(dtTarget.Rows[j]["V0680"].ToString(), out temp)) {
-                                    addTargetNum = addTargetNum + temp;
+                                    axleLoadSum = axleLoadSum + temp;
                                 }
                                 if (dtTarget.Columns.Contains("V0710") && Decimal.TryParse(dtTarget.Rows[j]["V0710"].ToString(), out temp)) {
-                                    addTargetNum = addTargetNum + temp;
+                                    axleLoadSum = axleLoadSum + temp;
                                 }
 
                                 // NGパターン②：入力されている場合 且つ、10～99999までの半角数字ではない場合
@@ -1855,7 +1855,7 @@ namespace SyogenAp.Common
                                     dtResult.Rows.Add(dr);
 
                                     // NGパターン④：それぞれの軸重の合計ではない場合
-                                } else if (temp != addTargetNum) {
+                                } else if (temp != axleLoadSum) {
                                     DataRow dr = dtResult.NewRow();
                                     dr["ngTarget"] = "V0740";
                                     dr["ngReason"] = "各軸重と合計の値を確認してください。";
@@ -1866,24 +1866,24 @@ namespace SyogenAp.Common
                                 } else if (dtTarget.Columns.Contains("V0520") && dtTarget.Rows[j]["V0520"].ToString().Equals("0")
                                     && dtTarget.Columns.Contains("V0540") && !String.IsNullOrEmpty(dtTarget.Rows[j]["V0540"].ToString())
                                     && dtTarget.Columns.Contains("V0550") && !String.IsNullOrEmpty(dtTarget.Rows[j]["V0550"].ToString())) {
-                                    Decimal calTemp = 0;
+                                    Decimal expectedTotal = 0;
                                     Decimal chTemp = 0;
                                     if (dtTarget.Columns.Contains("V0510") && Decimal.TryParse(dtTarget.Rows[j]["V0510"].ToString(), out chTemp)) {
-                                        calTemp = calTemp + chTemp;
+                                        expectedTotal = expectedTotal + chTemp;
                                     }
                                     // 定員1人を55kgとして計算
                                     if (dtTarget.Columns.Contains("V0540") && Decimal.TryParse(dtTarget.Rows[j]["V0540"].ToString(), out chTemp)) {
-                                        calTemp = calTemp + (chTemp * 55);
+                                        expectedTotal = expectedTotal + (chTemp * 55);
                                     }
                                     // 55kgに人数を掛け1.5で割った値の端数を切り捨てて計算
                                     if (dtTarget.Columns.Contains("V0550") && Decimal.TryParse(dtTarget.Rows[j]["V0550"].ToString(), out chTemp)) {
-                                        calTemp = calTemp + Decimal.Floor((chTemp * 55) / (1.5m));
+                                        expectedTotal = expectedTotal + Decimal.Floor((chTemp * 55) / (1.5m));
                                     }
                                     if (dtTarget.Columns.Contains("V0600") && Decimal.TryParse(dtTarget.Rows[j]["V0600"].ToString(), out chTemp)) {
-                                        calTemp = calTemp + chTemp;
+                                        expectedTotal = expectedTotal + chTemp;
                                     }
 
-                                    if (temp != calTemp) {
+                                    if (temp != expectedTotal) {
                                         DataRow dr = dtResult.NewRow();
                                         dr["ngTarget"] = "V0740";
                                         dr["ngReason"] = "車両重量、定員、最大積載量と合計の値を確認してください。";
@@ -1892,18 +1892,18 @@ namespace SyogenAp.Common
                                     // NGパターン⑥:乗車定員数が0以外で、合計が一致しない場合
                                 } else if (dtTarget.Columns.Contains("V0520") && !dtTarget.Rows[j]["V0520"].ToString().Equals("0")) {
 
-                                    Decimal calTemp = 0;
+                                    Decimal expectedTotal = 0;
                                     Decimal chTemp = 0;
                                     if (dtTarget.Columns.Contains("V0510") && Decimal.TryParse(dtTarget.Rows[j]["V0510"].ToString(), out chTemp)) {
-                                        calTemp = calTemp + chTemp;
+                                        expectedTotal = expectedTotal + chTemp;
                                     }
                                     if (dtTarget.Columns.Contains("V0520") && Decimal.TryParse(dtTarget.Rows[j]["V0520"].ToString(), out chTemp)) {
-                                        calTemp = calTemp + (chTemp * 55);
+                                        expectedTotal = expectedTotal + (chTemp * 55);
                                     }
                                     if (dtTarget.Columns.Contains("V0600") && Decimal.TryParse(dtTarget.Rows[j]["V0600"].ToString(), out chTemp)) {
-                                        calTemp = calTemp + chTemp;
+                                        expectedTotal = expectedTotal + chTemp;
                                     }
-                                    if (temp != calTemp) {
+                                    if (temp != expectedTotal) {
                                         DataRow dr = dtResult.NewRow();
                                         dr["ngTarget"] = "V0740";
                                         dr["ngReason"] = "車両重量、定員、最大積載量と合計の値を確認してください。";
@@ -1932,15 +1932,15 @@ namespace SyogenAp.Common
 
                             } else {
                                 // 各軸重の合計を算出
-                                Decimal addTargetNum = 0;
+                                Decimal axleLoadSum = 0;
                                 if (dtTarget.Columns.Contains("V0640") && Decimal.TryParse(dtTarget.Rows[j]["V0640"].ToString(), out temp)) {
-                                    addTargetNum = addTargetNum + temp;
+                                    axleLoadSum = axleLoadSum + temp;
                                 }
                                 if (dtTarget.Columns.Contains("V0690") && Decimal.TryParse(dtTarget.Rows[j]["V0690"].ToString(), out temp)) {
-                                    addTargetNum = addTargetNum + temp;
+                                    axleLoadSum = axleLoadSum + temp;
                                 }
                                 if (dtTarget.Columns.Contains("V0720") && Decimal.TryParse(dtTarget.Rows[j]["V0720"].ToString(), out temp)) {
-                                    addTargetNum = addTargetNum + temp;
+                                    axleLoadSum = axleLoadSum + temp;
                                 }
 
                                 // NGパターン②：入力されている場合 且つ、10～99999までの半角数字ではない場合
@@ -1958,7 +1958,7 @@ namespace SyogenAp.Common
                                     dtResult.Rows.Add(dr);
 
                                     // NGパターン④：それぞれの軸重の合計ではない場合
-                                } else if (temp != addTargetNum) {
+                                } else if (temp != axleLoadSum) {
                                     DataRow dr = dtResult.NewRow();
                                     dr["ngTarget"] = "V0750";
                                     dr["ngReason"] = "各軸重と合計の値を確認してください。";
@@ -1969,25 +1969,25 @@ namespace SyogenAp.Common
                                     && dtTarget.Columns.Contains("V0540") && !String.IsNullOrEmpty(dtTarget.Rows[j]["V0540"].ToString())
                                     && dtTarget.Columns.Contains("V0550") && !String.IsNullOrEmpty(dtTarget.Rows[j]["V0550"].ToString())) {
 
-                                    Decimal calTemp = 0;
+                                    Decimal expectedTotal = 0;
                                     Decimal chTemp = 0;
                                     if (dtTarget.Columns.Contains("V0510") && Decimal.TryParse(dtTarget.Rows[j]["V0510"].ToString(), out chTemp)) {
-                                        calTemp = calTemp + chTemp;
+                                        expectedTotal = expectedTotal + chTemp;
                                     }
                                     // 定員1人を55kgとして計算
                                     if (dtTarget.Columns.Contains("V0540") && Decimal.TryParse(dtTarget.Rows[j]["V0540"].ToString(), out chTemp)) {
-                                        calTemp = calTemp + (chTemp * 55);
+                                        expectedTotal = expectedTotal + (chTemp * 55);
                                     }
                                     // 55kgに人数を掛け1.5で割った値の端数を切り捨てて計算
                                     if (dtTarget.Columns.Contains("V0550") && Decimal.TryParse(dtTarget.Rows[j]["V0550"].ToString(), out chTemp)) {
-                                        calTemp = calTemp + Decimal.Floor((chTemp * 55) / (1.5m));
+                                        expectedTotal = expectedTotal + Decimal.Floor((chTemp * 55) / (1.5m));
                                     }
                                     // V0610 is the load term for this total.
                                     if (dtTarget.Columns.Contains("V0610") && Decimal.TryParse(dtTarget.Rows[j]["V0610"].ToString(), out chTemp)) {
-                                        calTemp = calTemp + chTemp;
+                                        expectedTotal = expectedTotal + chTemp;
                                     }
 
-                                    if (temp != calTemp) {
+                                    if (temp != expectedTotal) {
                                         DataRow dr = dtResult.NewRow();
                                         dr["ngTarget"] = "V0750";
                                         dr["ngReason"] = "車両重量、定員、最大積載量と合計の値を確認してください。";
@@ -1996,18 +1996,18 @@ namespace SyogenAp.Common
                                     // NGパターン⑥:乗車定員数が0以外で、合計が一致しない場合
                                 } else if (dtTarget.Columns.Contains("V0520") && !dtTarget.Rows[j]["V0520"].ToString().Equals("0")) {
 
-                                    Decimal calTemp = 0;
+                                    Decimal expectedTotal = 0;
                                     Decimal chTemp = 0;
                                     if (dtTarget.Columns.Contains("V0510") && Decimal.TryParse(dtTarget.Rows[j]["V0510"].ToString(), out chTemp)) {
-                                        calTemp = calTemp + chTemp;
+                                        expectedTotal = expectedTotal + chTemp;
                                     }
                                     if (dtTarget.Columns.Contains("V0520") && Decimal.TryParse(dtTarget.Rows[j]["V0520"].ToString(), out chTemp)) {
-                                        calTemp = calTemp + (chTemp * 55);
+                                        expectedTotal = expectedTotal + (chTemp * 55);
                                     }
                                     if (dtTarget.Columns.Contains("V0610") && Decimal.TryParse(dtTarget.Rows[j]["V0610"].ToString(), out chTemp)) {
-                                        calTemp = calTemp + chTemp;
+                                        expectedTotal = expectedTotal + chTemp;
                                     }
-                                    if (temp != calTemp) {
+                                    if (temp != expectedTotal) {
                                         DataRow dr = dtResult.NewRow();
                                         dr["ngTarget"] = "V0750";
                                         dr["ngReason"] = "車両重量、定員、最大積載量と合計の値を確認してください。";
