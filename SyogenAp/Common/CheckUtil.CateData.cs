@@ -2789,14 +2789,14 @@ namespace SyogenAp.Common
                     } else if (dtTarget.Columns[i].ColumnName.Equals("V1035")) {
                         // Whether the row's G_RV020 value contains a hyphen decides if V1035 may
                         // be filled at all. This requires the G_RV020 column to exist.
-                        int havePos_int = dtTarget.Rows[j][SyogenApConst.G_RV020].ToString().IndexOf('-');
+                        int hyphenPos = dtTarget.Rows[j][SyogenApConst.G_RV020].ToString().IndexOf('-');
                         //ハイフンなし
-                        if (havePos_int == -1 && !String.IsNullOrEmpty(dtTarget.Rows[j][i].ToString())) {
+                        if (hyphenPos == -1 && !String.IsNullOrEmpty(dtTarget.Rows[j][i].ToString())) {
                             DataRow dr = dtResult.NewRow();
                             dr["ngTarget"] = "V1035";
                             dr["ngReason"] = "排ガス識別記号が設定されていないため、値を設定できません。";
                             dtResult.Rows.Add(dr);
-                        } else if (havePos_int != -1 || !String.IsNullOrEmpty(dtTarget.Rows[j][i].ToString())) {
+                        } else if (hyphenPos != -1 || !String.IsNullOrEmpty(dtTarget.Rows[j][i].ToString())) {
 
                             //空は無視、登録しても保存しない
 
@@ -2820,7 +2820,7 @@ namespace SyogenAp.Common
                                 dr["ngReason"] = "排ガス識別記号が複数試験モード（WMTC）のため、値を設定できません。";
                                 dtResult.Rows.Add(dr);
 
-                            } else if (testModeKbn.ToString().Equals("0")) {
+                            } else if (testModeKbn.Equals("0")) {
                                 DataRow dr = dtResult.NewRow();
                                 dr["ngTarget"] = "V1035";
                                 dr["ngReason"] = "排ガス識別記号が単一試験モードのため、値を設定できません。";
@@ -2837,18 +2837,18 @@ namespace SyogenAp.Common
                     } else if (dtTarget.Columns[i].ColumnName.Equals("V1036")) {
                         // Mirrors V1035: hyphen in G_RV020 required, and the value is required and
                         // allowed only when testModeKbn is "2", with "1" or "2" accepted.
-                        int havePos_int = dtTarget.Rows[j][SyogenApConst.G_RV020].ToString().IndexOf('-');
+                        int hyphenPos = dtTarget.Rows[j][SyogenApConst.G_RV020].ToString().IndexOf('-');
                         //ハイフンなし
-                        if (havePos_int == -1 && !String.IsNullOrEmpty(dtTarget.Rows[j][i].ToString())) {
+                        if (hyphenPos == -1 && !String.IsNullOrEmpty(dtTarget.Rows[j][i].ToString())) {
                             DataRow dr = dtResult.NewRow();
                             dr["ngTarget"] = "V1036";
                             dr["ngReason"] = "排ガス識別記号が設定されていないため、値を設定できません。";
                             dtResult.Rows.Add(dr);
-                        } else if (havePos_int != -1 || !String.IsNullOrEmpty(dtTarget.Rows[j][i].ToString())) {
+                        } else if (hyphenPos != -1 || !String.IsNullOrEmpty(dtTarget.Rows[j][i].ToString())) {
 
                             //空は無視、登録しても保存しない
                             if (String.IsNullOrEmpty(dtTarget.Rows[j][i].ToString())) {
-                                if (testModeKbn.ToString().Equals("2")) {
+                                if (testModeKbn.Equals("2")) {
                                     DataRow dr = dtResult.NewRow();
                                     dr["ngTarget"] = "V1036";
                                     dr["ngReason"] = "排ガス識別記号が複数試験モード（WMTC）のため、値を設定してください。";
@@ -3470,10 +3470,10 @@ namespace SyogenAp.Common
                     }
                 }
                 // 型式指定区分マスタに存在する形式小区分コード(類別区分順)のレコード抽出
-                DataRow[] chkArea = dtStyleType.Select("Code = '" + strM0270 + "'");
+                DataRow[] drStyleType = dtStyleType.Select("Code = '" + strM0270 + "'");
 
                 // 型式指定区分マスタにレコードが存在する場合
-                if (chkArea.Length != 0) {
+                if (drStyleType.Length != 0) {
 
                     // 項目チェック部分
                     for (int kihonCol = 0; kihonCol < dtStyleType.Columns.Count; kihonCol++) {
@@ -3481,7 +3481,7 @@ namespace SyogenAp.Common
                         // skipped. A cell value of exactly "1" marks the same-named dtTarget
                         // column as required.
                         if (dtStyleType.Columns[kihonCol].ColumnName.IndexOf("RM") != 0 && dtStyleType.Columns[kihonCol].ColumnName.IndexOf("M") != 0 // 背反は常に0扱い
-                            && !String.IsNullOrEmpty(chkArea[0][kihonCol].ToString()) && chkArea[0][kihonCol].ToString().Equals("1")) {                // 記入要否が1は必須項目 or 電費必須項目
+                            && !String.IsNullOrEmpty(drStyleType[0][kihonCol].ToString()) && drStyleType[0][kihonCol].ToString().Equals("1")) {                // 記入要否が1は必須項目 or 電費必須項目
                             // TargetのファイルにColumnが存在しない or null
                             if (!dtTarget.Columns.Contains(dtStyleType.Columns[kihonCol].ColumnName) || String.IsNullOrEmpty(dtTarget.Rows[j][dtStyleType.Columns[kihonCol].ColumnName].ToString())) {
                                 DataRow dr = dtResult.NewRow();
