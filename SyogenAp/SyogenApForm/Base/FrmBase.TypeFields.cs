@@ -28,14 +28,14 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 this.RemoveTypeColumn("M0270");
             }
-            bool flag = false;
+            bool flgNirin = false;
             // The colour panel is redrawn with the two-wheeler flag, which is true only when the
             // M0090 column exists and the selected type row holds exactly "二輪車".
             if (this._dtType.Columns.Contains("M0090") && (this._dtType.Rows[this._selectTypeRow]["M0090"] != null) && this._dtType.Rows[this._selectTypeRow]["M0090"].Equals("二輪車"))
             {
-                flag = true;
+                flgNirin = true;
             }
-            this.SetColorPanel(this.tbxM0270.Text, flag);
+            this.SetColorPanel(this.tbxM0270.Text, flgNirin);
             this._blTypeEdit = false;
         }
 
@@ -719,14 +719,14 @@ namespace SyogenAp.SyogenApForm.Base
             this.lblUpdateMsg3.Text = "また、[追加]により、入力した情報を新たな類別情報として";
             this.lblUpdateMsg4.Text = "登録します。";
             // 2輪情報の場合は、カラー更新
-            bool flag = false;
+            bool flgNirin = false;
             // Equals compares the cell object with the string, so a DBNull or any other value
             // gives false.
             if (this._dtType.Columns.Contains("M0090") && (this._dtType.Rows[this._selectTypeRow]["M0090"] != null) && this._dtType.Rows[this._selectTypeRow]["M0090"].Equals("二輪車"))
             {
-                flag = true;
+                flgNirin = true;
             }
-            this.SetColorPanel(this._dtType.Rows[this._selectTypeRow]["M0270"].ToString(), flag);
+            this.SetColorPanel(this._dtType.Rows[this._selectTypeRow]["M0270"].ToString(), flgNirin);
             this.SetColorCateEgform();
             base.ResumeLayout();
         }
@@ -803,12 +803,12 @@ namespace SyogenAp.SyogenApForm.Base
             this.lblUpdateMsg3.Text = "終了時に情報は破棄されますのでご注意ください。";
             this.lblUpdateMsg4.Text = "";
             // 2輪情報の場合は、カラー更新
-            bool flag = false;
+            bool flgNirin = false;
             if (this._dtType.Columns.Contains("M0090") && (this._dtType.Rows[this._selectTypeRow]["M0090"] != null) && this._dtType.Rows[this._selectTypeRow]["M0090"].Equals("二輪車"))
             {
-                flag = true;
+                flgNirin = true;
             }
-            this.SetColorPanel(this._dtType.Rows[this._selectTypeRow]["M0270"].ToString(), flag);
+            this.SetColorPanel(this._dtType.Rows[this._selectTypeRow]["M0270"].ToString(), flgNirin);
             this.SetColorCateEgform();
             base.ResumeLayout();
         }

@@ -177,14 +177,14 @@ namespace SyogenAp.SyogenApForm.Base
                             csvData.Clear();
                             //値行
                             csvData.Append("");
-                            foreach (string csvMemberA in csvTitleArray)
+                            foreach (string csvTitleVal in csvTitleArray)
                             {
                                 if (!csvData.ToString().Equals(""))
                                 {
                                     csvData.Append(",");
                                 }
                                 csvData.Append("\"");
-                                csvData.Append(_dtType.Rows[i][csvMemberA].ToString().Replace("\"", "\"\""));
+                                csvData.Append(_dtType.Rows[i][csvTitleVal].ToString().Replace("\"", "\"\""));
                                 csvData.Append("\"");
                             }
                             writer.WriteLine(csvData);
@@ -201,30 +201,30 @@ namespace SyogenAp.SyogenApForm.Base
                             string[] csvTitleArray = csvTitle.Split(',');
                             //タイトル行
                             csvData.Append("");
-                            foreach (string csvMemberB in csvTitleArray)
+                            foreach (string csvTitleVal in csvTitleArray)
                             {
                                 // The TITLE_ROW name itself is never written as a header field.
-                                if (!csvMemberB.Equals(SyogenApConst.TITLE_ROW))
+                                if (!csvTitleVal.Equals(SyogenApConst.TITLE_ROW))
                                 {
                                     if (!csvData.ToString().Equals(""))
                                     {
                                         csvData.Append(",");
                                     }
-                                    csvData.Append(csvMemberB);
+                                    csvData.Append(csvTitleVal);
                                 }
                             }
                             writer.WriteLine(csvData);
                             csvData.Clear();
                             //値行
                             csvData.Append("");
-                            foreach (string csvMemberE in csvTitleArray)
+                            foreach (string csvTitleVal in csvTitleArray)
                             {
                                 if (!csvData.ToString().Equals(""))
                                 {
                                     csvData.Append(",");
                                 }
                                 csvData.Append("\"");
-                                csvData.Append(_dtCate.Rows[i][csvMemberE].ToString().Replace("\"", "\"\""));
+                                csvData.Append(_dtCate.Rows[i][csvTitleVal].ToString().Replace("\"", "\"\""));
                                 csvData.Append("\"");
                             }
                             writer.WriteLine(csvData);
@@ -261,7 +261,7 @@ namespace SyogenAp.SyogenApForm.Base
                 }
             }
 
-            bool blBlResult = false;
+            bool blResult = false;
             //読込
             openFileDialog1.Filter = "txt files (*.txt)|*.txt";
             openFileDialog1.FilterIndex = 2;
@@ -273,23 +273,23 @@ namespace SyogenAp.SyogenApForm.Base
                 // check below fails.
                 DataTable bkDtType = _dtType.Copy();
                 DataTable bkDtCate = _dtCate.Copy();
-                blBlResult = LoadData(openFileDialog1.FileName);
+                blResult = LoadData(openFileDialog1.FileName);
 
                 //読込前チェック型式区分
-                if (blBlResult)
+                if (blResult)
                 {
                     //キー項目の存在チェック
                     if (!ChkKeyitemType())
                     {
-                        blBlResult = false;
+                        blResult = false;
                     }
                     //型式区分の重複チェック
                     else if (!ChkOverlapType())
                     {
-                        blBlResult = false;
+                        blResult = false;
                     }
 
-                    if (!blBlResult)
+                    if (!blResult)
                     {
                         MessageBox.Show("型式が不正のため、読み込めません。", "",
                             MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -301,15 +301,15 @@ namespace SyogenAp.SyogenApForm.Base
                     //キー項目の存在チェック
                     if (!ChkKeyitemCate())
                     {
-                        blBlResult = false;
+                        blResult = false;
                     }
                     //型式区分の重複チェック
                     else if (!ChkOverlapCate() || !ChkLinkCategory())
                     {
-                        blBlResult = false;
+                        blResult = false;
                     }
 
-                    if (!blBlResult)
+                    if (!blResult)
                     {
                         MessageBox.Show("類別が不正のため、読み込めません。", "",
                             MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -327,8 +327,8 @@ namespace SyogenAp.SyogenApForm.Base
 
                 //読込成功
                 //型式情報
-                var dtTytpe = _dtType.Copy();
-                dgvType.DataSource = dtTytpe;
+                var dtType = _dtType.Copy();
+                dgvType.DataSource = dtType;
 
                 //類別情報
                 DataTable dtCate;
@@ -349,9 +349,9 @@ namespace SyogenAp.SyogenApForm.Base
                     // After a load, the category grid shows only the categories linked to the
                     // first model row. This expects at least one model row when categories exist.
                     var dv = new DataView(dtCate, "RV010 = '" +
-                            dtTytpe.Rows[0]["RM010"].ToString() + "' AND RV020 = '" +
-                            dtTytpe.Rows[0]["RM020"].ToString() + "' AND RV030 = '" +
-                            dtTytpe.Rows[0]["RM030"].ToString() + "'",
+                            dtType.Rows[0]["RM010"].ToString() + "' AND RV020 = '" +
+                            dtType.Rows[0]["RM020"].ToString() + "' AND RV030 = '" +
+                            dtType.Rows[0]["RM030"].ToString() + "'",
                         SyogenApConst.G_V0030, DataViewRowState.CurrentRows);
                     dgvCate.DataSource = dv.ToTable();
                 }
@@ -364,20 +364,20 @@ namespace SyogenAp.SyogenApForm.Base
                 tbxErrorInfo.Text = "";
                 errorProvider1.Clear();
                 _selectTypeRow = 0;
-                bool blBlCar = false;
+                bool flgNirin = false;
                 if (_dtType.Columns.Contains("M0090"))
                 {
                     // Only the first model row decides the colour panel's two-wheeler mode.
                     if (_dtType.Rows[_selectTypeRow]["M0090"] != null &&
                      _dtType.Rows[_selectTypeRow]["M0090"].Equals("二輪車"))
                     {
-                        blBlCar = true;
+                        flgNirin = true;
                     }
                 }
 
-                SetColorPanel(_dtType.Rows[_selectTypeRow]["M0270"].ToString(), blBlCar);
+                SetColorPanel(_dtType.Rows[_selectTypeRow]["M0270"].ToString(), flgNirin);
                 //標識サイズ・枚数チェック
-                bool blBlSigSize =false;
+                bool blPlateInType =false;
                 // If any model row has a sign size (M0250) or sign count (M0260), those values
                 // are moved into the category data. The data then differs from the file, so
                 // the unsaved flag is set.
@@ -387,7 +387,7 @@ namespace SyogenAp.SyogenApForm.Base
                     {
                         if (!string.IsNullOrEmpty(_dtType.Rows[i][SyogenApConst.G_M0250].ToString()))
                         {
-                            blBlSigSize = true;
+                            blPlateInType = true;
                             break;
                         }
                     }
@@ -396,13 +396,13 @@ namespace SyogenAp.SyogenApForm.Base
                     {
                         if (!string.IsNullOrEmpty(_dtType.Rows[i][SyogenApConst.G_M0260].ToString()))
                         {
-                            blBlSigSize = true;
+                            blPlateInType = true;
                             break;
                         }
                     }
                 }
 
-                if (blBlSigSize)
+                if (blPlateInType)
                 {
                     MessageBox.Show("標板サイズまたは枚数が型式情報に存在します。\r\n類別情報に置換します。", "", MessageBoxButtons.OK,
                 MessageBoxIcon.Warning);
@@ -438,7 +438,7 @@ namespace SyogenAp.SyogenApForm.Base
                 _dtType.Columns.Add(SyogenApConst.TITLE_ROW);
                 _dtCate.Columns.Add(SyogenApConst.TITLE_ROW);
 
-                string[] gTitleRow = null;
+                string[] titleRow = null;
 
                 //ファイルの中身を読み取る
                 csvReader = new TextFieldParser(fileName, Encoding.GetEncoding("Shift_JIS"));
@@ -448,15 +448,15 @@ namespace SyogenAp.SyogenApForm.Base
                 //末尾まで繰り返す
                 while (!csvReader.EndOfData)
                 {
-                    var dataRow = csvReader.ReadFields();
+                    var fields = csvReader.ReadFields();
                     //１行目
 
-                    if (dataRow[0].ToString().Equals(SyogenApConst.G_RM010) ||
-                        dataRow[0].ToString().Equals(SyogenApConst.G_RV010))
+                    if (fields[0].ToString().Equals(SyogenApConst.G_RM010) ||
+                        fields[0].ToString().Equals(SyogenApConst.G_RV010))
                     {
-                        gTitleRow = dataRow;
+                        titleRow = fields;
                         //型式情報の列を作成
-                        if (gTitleRow[0].ToString().Equals(SyogenApConst.G_RM010))
+                        if (titleRow[0].ToString().Equals(SyogenApConst.G_RM010))
                         {
                             // The key columns and M0270 are added even when the header omits them.
                             // This keeps the later filters on RM010/RM020/RM030 and the read of
@@ -474,11 +474,11 @@ namespace SyogenAp.SyogenApForm.Base
                                 _dtType.Columns.Add(SyogenApConst.G_M0270);
                             }
 
-                            foreach (string gTitle in gTitleRow)
+                            foreach (string title in titleRow)
                             {
-                                if (!_dtType.Columns.Contains(gTitle))
+                                if (!_dtType.Columns.Contains(title))
                                 {
-                                    _dtType.Columns.Add(gTitle);
+                                    _dtType.Columns.Add(title);
                                 }
                             }
                         }
@@ -498,11 +498,11 @@ namespace SyogenAp.SyogenApForm.Base
                                 _dtCate.Columns.Add(SyogenApConst.G_V0030);
                             }
 
-                            foreach (string gTitle in gTitleRow)
+                            foreach (string title in titleRow)
                             {
-                                if (!_dtCate.Columns.Contains(gTitle))
+                                if (!_dtCate.Columns.Contains(title))
                                 {
-                                    _dtCate.Columns.Add(gTitle);
+                                    _dtCate.Columns.Add(title);
                                 }
                             }
                         }
@@ -511,31 +511,31 @@ namespace SyogenAp.SyogenApForm.Base
                     {
                         //２行目からは違うDataTableにレコードを追加
                         //タイトル行の項目数と、データ行の項目数で相違している際はエラー
-                        if (gTitleRow.Length < dataRow.Length)
+                        if (titleRow.Length < fields.Length)
                         {
                             MessageBox.Show("データ項目数が不正です。", "",
                                 MessageBoxButtons.OK, MessageBoxIcon.Error);
                             return false;
                         }
-                        else if (gTitleRow.Length > dataRow.Length)
+                        else if (titleRow.Length > fields.Length)
                         {
                             MessageBox.Show("ファイルの読込に失敗しました。", "",
                                 MessageBoxButtons.OK, MessageBoxIcon.Error);
                             return false;
                         }
 
-                        if (gTitleRow[0].ToString().Equals(SyogenApConst.G_RM010))
+                        if (titleRow[0].ToString().Equals(SyogenApConst.G_RM010))
                         {
                             //型式情報
                             DataRow dr = _dtType.NewRow();
                             StringBuilder strBuilder = new StringBuilder();
-                            for (int i = 0; i < dataRow.Length; i++)
+                            for (int i = 0; i < fields.Length; i++)
                             {
                                 // Each value is stored under the header name at the same position.
                                 // The column already exists because the header line added it.
-                                dr[gTitleRow[i].ToString()] = dataRow[i];
-                                strBuilder.Append(gTitleRow[i].ToString());
-                                if (i != dataRow.Length - 1)
+                                dr[titleRow[i].ToString()] = fields[i];
+                                strBuilder.Append(titleRow[i].ToString());
+                                if (i != fields.Length - 1)
                                 {
                                     strBuilder.Append(",");
                                 }
@@ -552,11 +552,11 @@ namespace SyogenAp.SyogenApForm.Base
                             dr["RV020"] = "";
                             dr["RV030"] = "";
                             StringBuilder strBuilder = new StringBuilder();
-                            for (int i = 0; i < dataRow.Length; i++)
+                            for (int i = 0; i < fields.Length; i++)
                             {
-                                dr[gTitleRow[i].ToString()] = dataRow[i];
-                                strBuilder.Append(gTitleRow[i].ToString());
-                                if (i != dataRow.Length - 1)
+                                dr[titleRow[i].ToString()] = fields[i];
+                                strBuilder.Append(titleRow[i].ToString());
+                                if (i != fields.Length - 1)
                                 {
                                     strBuilder.Append(",");
                                 }
