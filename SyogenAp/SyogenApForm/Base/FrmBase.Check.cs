@@ -130,71 +130,71 @@ namespace SyogenAp.SyogenApForm.Base
                     " AND RM030 = '" + dr["RV030"] + "'");
                 // drs[0] assumes every category row has a matching type row on RV010/RV020/RV030;
                 // with none, this throws IndexOutOfRangeException.
-                var fuelName = drs[0]["M0270"].ToString();
-                var shifterName = string.Empty;
+                var styleTypeCode = drs[0]["M0270"].ToString();
+                var carTypeName = string.Empty;
                 if (_dtType.Columns.Contains("M0090")
                     && drs[0]["M0090"] != null)
                 {
-                    shifterName = drs[0]["M0090"].ToString();
+                    carTypeName = drs[0]["M0090"].ToString();
                 }
 
-                var i1 = 0;
-                var i2 = 0;
-                var i3 = 0;
-                var i4 = 0;
+                var cntV0990 = 0;
+                var cntV0995 = 0;
+                var cntV0996 = 0;
+                var cntV0997 = 0;
 
                 // Each count below is the number of category rows under the same three keys whose
                 // column is non-empty; a missing column counts as zero.
                 if (_dtCate.Columns.Contains("V0990"))
                 {
-                    var dr1 = _dtCate.Select(
+                    var filledRows = _dtCate.Select(
                         "RV010 = '" + dr["RV010"] + "'" +
                         " AND RV020 = '" + dr["RV020"] + "'" +
                         " AND RV030 = '" + dr["RV030"] + "'" +
                         " AND V0990 is not null and V0990 <> ''");
-                    i1 = dr1.Length;
+                    cntV0990 = filledRows.Length;
                 }
 
 
                 if (_dtCate.Columns.Contains("V0995"))
                 {
-                    var dr2 = _dtCate.Select(
+                    var filledRows = _dtCate.Select(
                         "RV010 = '" + dr["RV010"] + "'" +
                         " AND RV020 = '" + dr["RV020"] + "'" +
                         " AND RV030 = '" + dr["RV030"] + "'" +
                         " AND V0995 is not null and V0995 <> ''");
-                    i2 = dr2.Length;
+                    cntV0995 = filledRows.Length;
                 }
                 if (_dtCate.Columns.Contains("V0996"))
                 {
-                    var dr3 = _dtCate.Select(
+                    var filledRows = _dtCate.Select(
                         "RV010 = '" + dr["RV010"] + "'" +
                         " AND RV020 = '" + dr["RV020"] + "'" +
                         " AND RV030 = '" + dr["RV030"] + "'" +
                         " AND V0996 is not null and V0996 <> ''");
-                    i3 = dr3.Length;
+                    cntV0996 = filledRows.Length;
                 }
                 if (_dtCate.Columns.Contains("V0997"))
                 {
-                    var dr4 = _dtCate.Select(
+                    var filledRows = _dtCate.Select(
                         "RV010 = '" + dr["RV010"] + "'" +
                         " AND RV020 = '" + dr["RV020"] + "'" +
                         " AND RV030 = '" + dr["RV030"] + "'" +
                         " AND V0997 is not null and V0997 <> ''");
-                    i4 = dr4.Length;
+                    cntV0997 = filledRows.Length;
                 }
                 var TekiyouKbn = true;
 
 
                 // With the first category column filled, the rule only fails when at least two of
                 // the other three are also filled; with it empty, it fails only when all three
-                // are. Example: i1=1, i2=1, i3=1, i4=0 gives false; i1=0, i2=1, i3=1, i4=0 gives
-                // true.
-                if (i1 != 0)
+                // are. Example: counts 1, 1, 1, 0 (V0990, V0995, V0996, V0997) give false; 0, 1, 1, 0
+                // give true.
+                if (cntV0990 != 0)
                 {
-                    if (i2 == 0 && i3 == 0 ||
-                        i2 == 0 && i4 == 0 ||
-                        i3 == 0 && i4 == 0)
+                    if (cntV0995 == 0 && cntV0996 == 0 ||
+                        cntV0995 == 0 && cntV0997 == 0 ||
+                        cntV0996 == 0 && cntV0997 == 0)
                     {
                         TekiyouKbn = true;
 
@@ -206,7 +206,7 @@ namespace SyogenAp.SyogenApForm.Base
                 }
                 else
                 {
-                    if (i2 == 0 || i3 == 0 || i4 == 0)
+                    if (cntV0995 == 0 || cntV0996 == 0 || cntV0997 == 0)
                     {
                         TekiyouKbn = true;
 
@@ -232,7 +232,7 @@ namespace SyogenAp.SyogenApForm.Base
                         testModeKbn = drs[0]["TestModeKbn"].ToString();
                     }
                 }
-                var errInfo = cUtil.CheckCateData(dt, dtSty, _dtCarFrame, fuelName, shifterName, testModeKbn, TekiyouKbn);
+                var errInfo = cUtil.CheckCateData(dt, dtSty, _dtCarFrame, styleTypeCode, carTypeName, testModeKbn, TekiyouKbn);
                 if (errInfo.Rows.Count != 0)
                 {
                     for (var j = 0; j < errInfo.Rows.Count; j++)
@@ -296,7 +296,7 @@ namespace SyogenAp.SyogenApForm.Base
                     // Left (V1300/M0130) and right (V1310/M0140) are checked in separate passes
                     // with separate flags, so all left-door messages for a type come before its
                     // right-door ones.
-                    bool m1300_flag = false;
+                    bool m0130Written = false;
                     for (int j = 0; j < drCate.Length; j++)
                     {
                         // GetCategoryIndex maps the sorted row back to its position in _dtCate,
@@ -313,7 +313,7 @@ namespace SyogenAp.SyogenApForm.Base
                             // The type-side line for M0130 is written only once per type, before
                             // the first category that also sets V1300; every such category then
                             // gets its own V1300 line.
-                            if (!m1300_flag)
+                            if (!m0130Written)
                             {
                                 if (sb.Length == 0)
                                 {
@@ -335,7 +335,7 @@ namespace SyogenAp.SyogenApForm.Base
                                 sb.Append(")：");
                                 sb.Append("類別情報に設定されています。");
                                 sb.Append("\r\n\r\n");
-                                m1300_flag = true;
+                                m0130Written = true;
                             }
                             if (sb.Length == 0)
                             {
@@ -362,7 +362,7 @@ namespace SyogenAp.SyogenApForm.Base
                             sb.Append("\r\n\r\n");
                         }
                     }
-                    bool m1310_flag = false;
+                    bool m0140Written = false;
                     for (int j = 0; j < drCate.Length; j++)
                     {
                         int k = GetCategoryIndex(drCate[j][SyogenApConst.G_RV010].ToString(),
@@ -373,7 +373,7 @@ namespace SyogenAp.SyogenApForm.Base
                         if (_dtCate.Columns.Contains("V1310") && !string.IsNullOrEmpty(_dtCate.Rows[k]["V1310"].ToString())
                              && !string.IsNullOrEmpty(ven_m0140))
                         {
-                            if (!m1310_flag)
+                            if (!m0140Written)
                             {
                                 if (sb.Length == 0)
                                 {
@@ -395,7 +395,7 @@ namespace SyogenAp.SyogenApForm.Base
                                 sb.Append(")：");
                                 sb.Append("類別情報に設定されています。");
                                 sb.Append("\r\n\r\n");
-                                m1310_flag = true;
+                                m0140Written = true;
                             }
                             if (sb.Length == 0)
                             {
