@@ -303,7 +303,7 @@ namespace SyogenAp.SyogenApForm.Base
                     {
                         blResult = false;
                     }
-                    //型式区分の重複チェック
+                    //類別区分の重複チェック
                     else if (!ChkOverlapCate() || !ChkLinkCategory())
                     {
                         blResult = false;

@@ -108,7 +108,7 @@ namespace SyogenAp.SyogenApForm.Dialog
     }
 
     /// <summary>
-    /// 結合被けん引自動車の種別（V0755） 選択ダイアログ
+    /// 標板サイズ（V0755） 選択ダイアログ
     /// </summary>
     public class FrmPlateSizeDlg : FrmCodeDlg
     {
