@@ -684,14 +684,14 @@ namespace SyogenAp.SyogenApForm.Base
 
             // Tab 0 is hidden and tabs 1 to 7 are shown while a category is being edited. The make
             // path uses the same layout.
-            this._tabPageMngCate.ChangeTabPageVisible(0, false);
-            this._tabPageMngCate.ChangeTabPageVisible(1, true);
-            this._tabPageMngCate.ChangeTabPageVisible(2, true);
-            this._tabPageMngCate.ChangeTabPageVisible(3, true);
-            this._tabPageMngCate.ChangeTabPageVisible(4, true);
-            this._tabPageMngCate.ChangeTabPageVisible(5, true);
-            this._tabPageMngCate.ChangeTabPageVisible(6, true);
-            this._tabPageMngCate.ChangeTabPageVisible(7, true);
+            this._tabPageMngCate.ChangeTabPageVisible((int)SyogenApConst.CATE_TABPAGE_ENUM.TAB_MAIN, false);
+            this._tabPageMngCate.ChangeTabPageVisible((int)SyogenApConst.CATE_TABPAGE_ENUM.TAB_TYPE_LOOKUP, true);
+            this._tabPageMngCate.ChangeTabPageVisible((int)SyogenApConst.CATE_TABPAGE_ENUM.TAB_CATE_LOOKUP, true);
+            this._tabPageMngCate.ChangeTabPageVisible((int)SyogenApConst.CATE_TABPAGE_ENUM.TAB_TRIAL, true);
+            this._tabPageMngCate.ChangeTabPageVisible((int)SyogenApConst.CATE_TABPAGE_ENUM.TAB_CATE_EDITADD, true);
+            this._tabPageMngCate.ChangeTabPageVisible((int)SyogenApConst.CATE_TABPAGE_ENUM.TAB_CATE_BREAKER, true);
+            this._tabPageMngCate.ChangeTabPageVisible((int)SyogenApConst.CATE_TABPAGE_ENUM.TAB_CATE_TEST, true);
+            this._tabPageMngCate.ChangeTabPageVisible((int)SyogenApConst.CATE_TABPAGE_ENUM.TAB_CATE_TEST2, true);
 
             // The first item is selected by default, then replaced by the stored V0280 when the
             // column exists. Otherwise the combo is blanked.
@@ -784,14 +784,14 @@ namespace SyogenAp.SyogenApForm.Base
             // is hidden.
             this.btnCancelCate.Visible = false;
 
-            this._tabPageMngCate.ChangeTabPageVisible(0, false);
-            this._tabPageMngCate.ChangeTabPageVisible(1, true);
-            this._tabPageMngCate.ChangeTabPageVisible(2, true);
-            this._tabPageMngCate.ChangeTabPageVisible(3, true);
-            this._tabPageMngCate.ChangeTabPageVisible(4, true);
-            this._tabPageMngCate.ChangeTabPageVisible(5, true);
-            this._tabPageMngCate.ChangeTabPageVisible(6, true);
-            this._tabPageMngCate.ChangeTabPageVisible(7, true);
+            this._tabPageMngCate.ChangeTabPageVisible((int)SyogenApConst.CATE_TABPAGE_ENUM.TAB_MAIN, false);
+            this._tabPageMngCate.ChangeTabPageVisible((int)SyogenApConst.CATE_TABPAGE_ENUM.TAB_TYPE_LOOKUP, true);
+            this._tabPageMngCate.ChangeTabPageVisible((int)SyogenApConst.CATE_TABPAGE_ENUM.TAB_CATE_LOOKUP, true);
+            this._tabPageMngCate.ChangeTabPageVisible((int)SyogenApConst.CATE_TABPAGE_ENUM.TAB_TRIAL, true);
+            this._tabPageMngCate.ChangeTabPageVisible((int)SyogenApConst.CATE_TABPAGE_ENUM.TAB_CATE_EDITADD, true);
+            this._tabPageMngCate.ChangeTabPageVisible((int)SyogenApConst.CATE_TABPAGE_ENUM.TAB_CATE_BREAKER, true);
+            this._tabPageMngCate.ChangeTabPageVisible((int)SyogenApConst.CATE_TABPAGE_ENUM.TAB_CATE_TEST, true);
+            this._tabPageMngCate.ChangeTabPageVisible((int)SyogenApConst.CATE_TABPAGE_ENUM.TAB_CATE_TEST2, true);
 
             // A new category starts with no V0280 selection.
             this.cmbV0280.SelectedIndex = -1;

@@ -681,9 +681,9 @@ namespace SyogenAp.SyogenApForm.Base
                 cmbRM010.SelectedIndex = 0;
             }
             //型式情報①③④表示
-            _tabPageMngType.ChangeTabPageVisible(0, false);
-            _tabPageMngType.ChangeTabPageVisible(1, true);
-            _tabPageMngType.ChangeTabPageVisible(2, true);
+            _tabPageMngType.ChangeTabPageVisible((int)SyogenApConst.TYPE_TABPAGE_ENUM.TAB_MAIN, false);
+            _tabPageMngType.ChangeTabPageVisible((int)SyogenApConst.TYPE_TABPAGE_ENUM.TAB_LOOKUP, true);
+            _tabPageMngType.ChangeTabPageVisible((int)SyogenApConst.TYPE_TABPAGE_ENUM.TAB_EDITADD, true);
             // The stored RM010 is selected after the tabs are set up. _setTypeData stays false
             // until the end, so the change handlers can tell this load apart from user input.
             cmbRM010.SelectedValue = _dtType.Rows[_selectTypeRow][SyogenApConst.G_RM010].ToString(); ;
@@ -743,9 +743,9 @@ namespace SyogenAp.SyogenApForm.Base
             //型式情報①
             SetTypeData();
             //型式情報①③④表示
-            _tabPageMngType.ChangeTabPageVisible(0, false);
-            _tabPageMngType.ChangeTabPageVisible(1, true);
-            _tabPageMngType.ChangeTabPageVisible(2, true);
+            _tabPageMngType.ChangeTabPageVisible((int)SyogenApConst.TYPE_TABPAGE_ENUM.TAB_MAIN, false);
+            _tabPageMngType.ChangeTabPageVisible((int)SyogenApConst.TYPE_TABPAGE_ENUM.TAB_LOOKUP, true);
+            _tabPageMngType.ChangeTabPageVisible((int)SyogenApConst.TYPE_TABPAGE_ENUM.TAB_EDITADD, true);
 
             // -1 leaves no model chosen for a new record. Modify instead selects the existing
             // RM010.
