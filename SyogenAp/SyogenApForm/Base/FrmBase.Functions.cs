@@ -52,20 +52,20 @@ namespace SyogenAp.SyogenApForm.Base
                 // The handler acts only when the selected row changes and the grid still holds one
                 // row per _dtType row. This stops rebinding while the grid is being refilled.
                 this._selectTypeRow = this.dgvType4.SelectedRows[0].Index;
-                DataTable copyDt = this._dtCate.Copy();
+                DataTable copyCate = this._dtCate.Copy();
 
                 // 類別番号の書式を変換処理
-                for (int i = 0; i < copyDt.Rows.Count; i++)
+                for (int i = 0; i < copyCate.Rows.Count; i++)
                 {
                     // The category number is re-read from the original table and zero-padded to
                     // four digits, e.g. "7" becomes "0007" and "123" becomes "0123". The copy's
                     // row order must match _dtCate, because index i refers to both tables.
                     // int.Parse throws if the stored value is not an integer.
-                    copyDt.Rows[i][SyogenApConst.G_V0030] = string.Format("{0:D4}", int.Parse(this._dtCate.Rows[i][SyogenApConst.G_V0030].ToString()));
+                    copyCate.Rows[i][SyogenApConst.G_V0030] = string.Format("{0:D4}", int.Parse(this._dtCate.Rows[i][SyogenApConst.G_V0030].ToString()));
                 }
 
                 // 型式の形式で表示
-                DataView view = new DataView(copyDt, "RV010 = '" + this.dgvType4["DGV4_RM010", this.dgvType4.SelectedRows[0].Index].Value + "'" +
+                DataView view = new DataView(copyCate, "RV010 = '" + this.dgvType4["DGV4_RM010", this.dgvType4.SelectedRows[0].Index].Value + "'" +
                                                             " AND RV020 = '" + this.dgvType4["DGV4_RM020", this.dgvType4.SelectedRows[0].Index].Value + "'" +
                                                             " AND RV030 = '" + this.dgvType4["DGV4_RM030", this.dgvType4.SelectedRows[0].Index].Value + "'", SyogenApConst.G_V0030, DataViewRowState.CurrentRows);
                 // ToTable keeps only the filtered rows, sorted by the padded number. Padding makes
@@ -116,44 +116,42 @@ namespace SyogenAp.SyogenApForm.Base
             //型式が存在する場合、型式行を格納する
             if (this._dtType != null && this._dtType.Rows.Count > 0)
             {
-                DataTable copyDt = this._dtType.Copy();
-                this.dgvType.DataSource = copyDt;
+                DataTable copyType = this._dtType.Copy();
+                this.dgvType.DataSource = copyType;
 
                 if (this._dtCate != null && this._dtCate.Rows.Count > 0)
                 {
                     //類別存在する場合は、類別を格納
-                    DataTable copyDt2 = this._dtCate.Copy();
+                    DataTable copyCate = this._dtCate.Copy();
 
                     // 類別番号の書式を変換処理
-                    for (int i = 0; i < copyDt2.Rows.Count; i++)
+                    for (int i = 0; i < copyCate.Rows.Count; i++)
                     {
-                        copyDt2.Rows[i][SyogenApConst.G_V0030] = string.Format("{0:D4}", int.Parse(this._dtCate.Rows[i][SyogenApConst.G_V0030].ToString()));
+                        copyCate.Rows[i][SyogenApConst.G_V0030] = string.Format("{0:D4}", int.Parse(this._dtCate.Rows[i][SyogenApConst.G_V0030].ToString()));
                     }
 
                     // 型式の形式で表示
-                    DataView view = new DataView(copyDt2, "RV010 = '" + copyDt.Rows[this._selectTypeRow]["RM010"].ToString() + "'" +
-                                                                          " AND RV020 = '" + copyDt.Rows[this._selectTypeRow]["RM020"].ToString() + "'" +
-                                                                         " AND RV030 = '" + copyDt.Rows[this._selectTypeRow]["RM030"].ToString() + "'", SyogenApConst.G_V0030, DataViewRowState.CurrentRows);
+                    DataView view = new DataView(copyCate, "RV010 = '" + copyType.Rows[this._selectTypeRow]["RM010"].ToString() + "'" +
+                                                                          " AND RV020 = '" + copyType.Rows[this._selectTypeRow]["RM020"].ToString() + "'" +
+                                                                         " AND RV030 = '" + copyType.Rows[this._selectTypeRow]["RM030"].ToString() + "'", SyogenApConst.G_V0030, DataViewRowState.CurrentRows);
                     this.dgvCate.DataSource = view.ToTable();
                 }
                 else if (this._dtCate.Rows.Count == 0)
                 {
                     //保存してない場合は、リスト取得には保存している情報を取得
-                    DataTable copyDt3 = this._dtCate.Copy();
-                    this.dgvCate.DataSource = copyDt3;
+                    this.dgvCate.DataSource = this._dtCate.Copy();
                 }
 
             }
             else if (this._dtType != null && this._dtType.Rows.Count == 0)
             {
                 //保存してない場合は、リスト取得には保存している情報を取得
-                DataTable copyDt4 = this._dtType.Copy();
-                this.dgvType.DataSource = copyDt4;
+                DataTable copyType = this._dtType.Copy();
+                this.dgvType.DataSource = copyType;
                 if (this._dtCate != null)
                 {
                     //保存してない場合は、リスト取得には保存している情報を取得
-                    DataTable copyDt5 = this._dtCate.Copy();
-                    this.dgvCate.DataSource = copyDt5;
+                    this.dgvCate.DataSource = this._dtCate.Copy();
                 }
             }
 
@@ -230,7 +228,7 @@ namespace SyogenAp.SyogenApForm.Base
                     DataTable copyType = this._dtType.Copy();                   
 
                     //残数計算
-                    DataRow[] row;
+                    DataRow[] cateRows;
 
                     //2014/10/07 行変更
                     if (this._dtCate != null && this._dtCate.Rows.Count > 0)
@@ -242,12 +240,12 @@ namespace SyogenAp.SyogenApForm.Base
                         for (int iTypeCounter = 0; iTypeCounter < copyType.Rows.Count; iTypeCounter++)
                         {
                             //検索
-                            row = this._dtCate.Select(@"RV010 = '" + copyType.Rows[iTypeCounter]["RM010"] +
+                            cateRows = this._dtCate.Select(@"RV010 = '" + copyType.Rows[iTypeCounter]["RM010"] +
                                                         @"' AND RV020 = '" + copyType.Rows[iTypeCounter]["RM020"] +
                                                         @"' AND RV030 = '" + copyType.Rows[iTypeCounter]["RM030"] + @"'");
 
                             //Indexで列番号を動的して入力
-                            copyType.Rows[iTypeCounter]["CateCount"] = row.Length;
+                            copyType.Rows[iTypeCounter]["CateCount"] = cateRows.Length;
                         }
                     }
                     else
@@ -359,31 +357,31 @@ namespace SyogenAp.SyogenApForm.Base
                 if (this._dtType != null && this._dtType.Rows.Count > 0)
                 {
                     // 型式情報を格納
-                    DataTable copyDt = this._dtType.Copy();
-                    this.dgvType3.DataSource = copyDt;
+                    DataTable copyType = this._dtType.Copy();
+                    this.dgvType3.DataSource = copyType;
 
                     // 類別情報が格納されていた場合（類別情報）
                     if (this._dtCate != null && this._dtCate.Rows.Count > 0)
                     {
                         // 類別情報を格納
-                        DataTable copyDt2 = this._dtCate.Copy();
+                        DataTable copyCate = this._dtCate.Copy();
 
                         // RowIndex列を追加する
-                        copyDt2.Columns.Add("RowIndex");
+                        copyCate.Columns.Add("RowIndex");
 
                         // RowIndex列に処理中の行番号を格納する
-                        for (int i = 0; i < copyDt2.Rows.Count; i++)
+                        for (int i = 0; i < copyCate.Rows.Count; i++)
                         {
                             // 類別番号の書式を変換処理
-                            copyDt2.Rows[i][SyogenApConst.G_V0030] = string.Format("{0:D4}", int.Parse(this._dtCate.Rows[i][SyogenApConst.G_V0030].ToString()));
+                            copyCate.Rows[i][SyogenApConst.G_V0030] = string.Format("{0:D4}", int.Parse(this._dtCate.Rows[i][SyogenApConst.G_V0030].ToString()));
 
-                            copyDt2.Rows[i]["RowIndex"] = i;
+                            copyCate.Rows[i]["RowIndex"] = i;
                         }
 
                         //型式情報の選択行と一致するデータのみ表示する
-                        DataView view = new DataView(copyDt2, "RV010 = '" + copyDt.Rows[this._selectTypeRow]["RM010"].ToString() + "'" +
-                                                                          " AND RV020 = '" + copyDt.Rows[this._selectTypeRow]["RM020"].ToString() + "'" +
-                                                                         " AND RV030 = '" + copyDt.Rows[this._selectTypeRow]["RM030"].ToString() + "'", SyogenApConst.G_V0030, DataViewRowState.CurrentRows);
+                        DataView view = new DataView(copyCate, "RV010 = '" + copyType.Rows[this._selectTypeRow]["RM010"].ToString() + "'" +
+                                                                          " AND RV020 = '" + copyType.Rows[this._selectTypeRow]["RM020"].ToString() + "'" +
+                                                                         " AND RV030 = '" + copyType.Rows[this._selectTypeRow]["RM030"].ToString() + "'", SyogenApConst.G_V0030, DataViewRowState.CurrentRows);
                         this.dgvCate3.DataSource = view.ToTable();
 
 
@@ -586,65 +584,63 @@ namespace SyogenAp.SyogenApForm.Base
             //型式が存在する場合、型式行を格納する
             if (this._dtType != null && this._dtType.Rows.Count > 0)
             {
-                DataTable copyDt = this._dtType.Copy();
-                this.dgvType4.DataSource = copyDt;
-                this.dgvType5.DataSource = copyDt;
+                DataTable copyType = this._dtType.Copy();
+                this.dgvType4.DataSource = copyType;
+                this.dgvType5.DataSource = copyType;
 
                 if (this._dtCate != null && this._dtCate.Rows.Count > 0)
                 {
                     //類別存在する場合は、類別を格納
-                    DataTable copyDt2 = this._dtCate.Copy();
+                    DataTable copyCate = this._dtCate.Copy();
 
                     // 類別番号の書式を変換処理
-                    for (int i = 0; i < copyDt2.Rows.Count; i++)
+                    for (int i = 0; i < copyCate.Rows.Count; i++)
                     {
-                        copyDt2.Rows[i][SyogenApConst.G_V0030] = string.Format("{0:D4}", int.Parse(this._dtCate.Rows[i][SyogenApConst.G_V0030].ToString()));
+                        copyCate.Rows[i][SyogenApConst.G_V0030] = string.Format("{0:D4}", int.Parse(this._dtCate.Rows[i][SyogenApConst.G_V0030].ToString()));
                     }
 
                     // 型式の形式で表示
-                    DataView view = new DataView(copyDt2, "RV010 = '" + copyDt.Rows[this._selectTypeRow]["RM010"].ToString() + "'" +
-                                                                          " AND RV020 = '" + copyDt.Rows[this._selectTypeRow]["RM020"].ToString() + "'" +
-                                                                         " AND RV030 = '" + copyDt.Rows[this._selectTypeRow]["RM030"].ToString() + "'", SyogenApConst.G_V0030, DataViewRowState.CurrentRows);
+                    DataView view = new DataView(copyCate, "RV010 = '" + copyType.Rows[this._selectTypeRow]["RM010"].ToString() + "'" +
+                                                                          " AND RV020 = '" + copyType.Rows[this._selectTypeRow]["RM020"].ToString() + "'" +
+                                                                         " AND RV030 = '" + copyType.Rows[this._selectTypeRow]["RM030"].ToString() + "'", SyogenApConst.G_V0030, DataViewRowState.CurrentRows);
                     this.dgvCate4.DataSource = view.ToTable();
                 }
                 else if (this._dtCate.Rows.Count == 0)
                 {
                     //保存してない場合は、リスト取得には保存している情報を取得
-                    DataTable copyDt3 = this._dtCate.Copy();
-                    this.dgvCate4.DataSource = copyDt3;
+                    this.dgvCate4.DataSource = this._dtCate.Copy();
                 }
 
             }
             else if (this._dtType != null && this._dtType.Rows.Count == 0)
             {
                 //保存してない場合は、リスト取得には保存している情報を取得
-                DataTable copyDt4 = this._dtType.Copy();
-                this.dgvType4.DataSource = copyDt4;
-                this.dgvType5.DataSource = copyDt4;
+                DataTable copyType = this._dtType.Copy();
+                this.dgvType4.DataSource = copyType;
+                this.dgvType5.DataSource = copyType;
 
                 // With no type row to filter by, the category list is left empty.
-                if (this._dtCate != null && this._dtCate.Rows.Count > 0 && copyDt4.Rows.Count > this._selectTypeRow)
+                if (this._dtCate != null && this._dtCate.Rows.Count > 0 && copyType.Rows.Count > this._selectTypeRow)
                 {
                     //類別存在する場合は、類別を格納
-                    DataTable copyDt2 = this._dtCate.Copy();
+                    DataTable copyCate = this._dtCate.Copy();
 
                     // 類別番号の書式を変換処理
-                    for (int i = 0; i < copyDt2.Rows.Count; i++)
+                    for (int i = 0; i < copyCate.Rows.Count; i++)
                     {
-                        copyDt2.Rows[i][SyogenApConst.G_V0030] = string.Format("{0:D4}", int.Parse(this._dtCate.Rows[i][SyogenApConst.G_V0030].ToString()));
+                        copyCate.Rows[i][SyogenApConst.G_V0030] = string.Format("{0:D4}", int.Parse(this._dtCate.Rows[i][SyogenApConst.G_V0030].ToString()));
                     }
 
                     // 型式の形式で表示
-                    DataView view = new DataView(copyDt2, "RV010 = '" + copyDt4.Rows[this._selectTypeRow]["RM010"].ToString() + "'" +
-                                                                          " AND RV020 = '" + copyDt4.Rows[this._selectTypeRow]["RM020"].ToString() + "'" +
-                                                                         " AND RV030 = '" + copyDt4.Rows[this._selectTypeRow]["RM030"].ToString() + "'", SyogenApConst.G_V0030, DataViewRowState.CurrentRows);
+                    DataView view = new DataView(copyCate, "RV010 = '" + copyType.Rows[this._selectTypeRow]["RM010"].ToString() + "'" +
+                                                                          " AND RV020 = '" + copyType.Rows[this._selectTypeRow]["RM020"].ToString() + "'" +
+                                                                         " AND RV030 = '" + copyType.Rows[this._selectTypeRow]["RM030"].ToString() + "'", SyogenApConst.G_V0030, DataViewRowState.CurrentRows);
                     this.dgvCate4.DataSource = view.ToTable();
                 }
                 else
                 {
                     //保存してない場合は、リスト取得には保存している情報を取得
-                    DataTable copyDt3 = this._dtCate.Clone();
-                    this.dgvCate4.DataSource = copyDt3;
+                    this.dgvCate4.DataSource = this._dtCate.Clone();
                 }
             }
 
