@@ -771,8 +771,8 @@ namespace SyogenAp.SyogenApForm.Base
                                                                                                                         System.Text.Encoding.GetEncoding("Shift_JIS"));
                 parser.TextFieldType = Microsoft.VisualBasic.FileIO.FieldType.Delimited;
                 parser.SetDelimiters(",");
-                string[] ColumnName = null;
-                int _rowCount = 0;
+                string[] columnNames = null;
+                int rowIndex = 0;
 
                 while (!parser.EndOfData)
                 {
@@ -780,17 +780,17 @@ namespace SyogenAp.SyogenApForm.Base
 
                     // A CODE line needs at least three fields; fewer throw an index error, which
                     // goes to the catch block.
-                    if (row[0].ToString().Equals("CODE"))
+                    if (row[0].Equals("CODE"))
                     {
-                        DataRow column = _dtStyleType.NewRow();
-                        column["Code"] = row[1];
-                        column["Name"] = row[2];
-                        _dtStyleType.Rows.Add(column);
+                        DataRow newRow = _dtStyleType.NewRow();
+                        newRow["Code"] = row[1];
+                        newRow["Name"] = row[2];
+                        _dtStyleType.Rows.Add(newRow);
                     }
-                    else if (row[0].ToString().Equals(SyogenApConst.G_RM010))
+                    else if (row[0].Equals(SyogenApConst.G_RM010))
                     {
                         // カラムを設定
-                        ColumnName = row;
+                        columnNames = row;
                         // Header names already present, such as Code or Name, are not added again,
                         // because adding a duplicate column name throws.
                         foreach (string column in row)
@@ -803,13 +803,13 @@ namespace SyogenAp.SyogenApForm.Base
                     {
                         _dtStyleType.NewRow();
                         // This needs a header line to come before any data line, at least
-                        // _rowCount + 1 rows already in the table, and at least as many fields as
+                        // rowIndex + 1 rows already in the table, and at least as many fields as
                         // the header has.
-                        for (int i = 0; i < ColumnName.Length; i++)
+                        for (int i = 0; i < columnNames.Length; i++)
                         {
-                            _dtStyleType.Rows[_rowCount][ColumnName[i].ToString()] = row[i];
+                            _dtStyleType.Rows[rowIndex][columnNames[i]] = row[i];
                         }
-                        _rowCount++;
+                        rowIndex++;
                     }
 
                 }
@@ -842,10 +842,10 @@ namespace SyogenAp.SyogenApForm.Base
                 {
                     string[] row = parser.ReadFields();
 
-                    DataRow column = _dtCarName.NewRow();
-                    column["Code"] = row[0];
-                    column["Name"] = row[1];
-                    _dtCarName.Rows.Add(column);
+                    DataRow newRow = _dtCarName.NewRow();
+                    newRow["Code"] = row[0];
+                    newRow["Name"] = row[1];
+                    _dtCarName.Rows.Add(newRow);
                 }
                 parser.Close();
             }
@@ -873,17 +873,17 @@ namespace SyogenAp.SyogenApForm.Base
                 {
                     string[] row = parser.ReadFields();
 
-                    DataRow column = _dtCarFrame.NewRow();
-                    column["Code"] = row[0];
-                    column["Name"] = row[1];
-                    _dtCarFrame.Rows.Add(column);
+                    DataRow newRow = _dtCarFrame.NewRow();
+                    newRow["Code"] = row[0];
+                    newRow["Name"] = row[1];
+                    _dtCarFrame.Rows.Add(newRow);
                 }
                 parser.Close();
                 // 画面初期表示をブランク表示にするため追加
-                DataRow blankColumn = _dtCarFrame.NewRow();
-                blankColumn["Code"] = "";
-                blankColumn["Name"] = "";
-                _dtCarFrame.Rows.Add(blankColumn);
+                DataRow blankRow = _dtCarFrame.NewRow();
+                blankRow["Code"] = "";
+                blankRow["Name"] = "";
+                _dtCarFrame.Rows.Add(blankRow);
            }
             catch (Exception ex)
             {
@@ -911,13 +911,13 @@ namespace SyogenAp.SyogenApForm.Base
                 {
                     string[] row = parser.ReadFields();
 
-                    DataRow column = _dtGas.NewRow();
-                    column["Code"] = row[0];
-                    column["Name"] = row[1];
-                    column["GasMark"] = row[2];
-                    column["TestModeKbn"] = row[3];
+                    DataRow newRow = _dtGas.NewRow();
+                    newRow["Code"] = row[0];
+                    newRow["Name"] = row[1];
+                    newRow["GasMark"] = row[2];
+                    newRow["TestModeKbn"] = row[3];
 
-                    _dtGas.Rows.Add(column);
+                    _dtGas.Rows.Add(newRow);
                 }
                 parser.Close();
             }
@@ -947,12 +947,12 @@ namespace SyogenAp.SyogenApForm.Base
                 {
                     string[] row = parser.ReadFields();
 
-                    DataRow column = _dtCodeJName.NewRow();
-                    column["Code"] = row[0];
-                    column["TypeCateKbn"] = row[1];
-                    column["ColumnJName"] = row[2];
+                    DataRow newRow = _dtCodeJName.NewRow();
+                    newRow["Code"] = row[0];
+                    newRow["TypeCateKbn"] = row[1];
+                    newRow["ColumnJName"] = row[2];
 
-                    _dtCodeJName.Rows.Add(column);
+                    _dtCodeJName.Rows.Add(newRow);
                 }
                 parser.Close();
             }
