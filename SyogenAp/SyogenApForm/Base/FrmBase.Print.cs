@@ -23,10 +23,10 @@ namespace SyogenAp.SyogenApForm.Base
             // Set per category from GetCategoryIndex before any use; the -1 is never read.
             int iPrtRowCate = -1;
             /// 同区分2
-            int iType5Cnt = 0;
+            int iType5Row = 0;
             // True means the next category must open a new sheet. It is set by an engine-group
             // change or by a full sheet of three.
-            bool blFlg = false;
+            bool blNewPage = false;
             // The pair of fuel-economy modes for the current type. Both are reassigned for every
             // type before use and passed to SetFuelMode and SetNenpiritsu.
             string sV0990Over = "";
@@ -72,7 +72,7 @@ namespace SyogenAp.SyogenApForm.Base
                     // from the table makes a type print another type's AUTH, SPE and CHANGE. A
                     // grid with fewer rows than the table throws from the indexer, and the whole
                     // run ends in the catch below.
-                    iType5Cnt = i;
+                    iType5Row = i;
                     // Only the empty case is written here. Nothing in this method copies a
                     // non-empty G_RM030 into the paper row.
                     if (string.IsNullOrEmpty(_dtType.Rows[i][SyogenApConst.G_RM030].ToString()))
@@ -82,27 +82,27 @@ namespace SyogenAp.SyogenApForm.Base
 
                     // A null cell and an empty one both print "-". DBNull.ToString() returns an
                     // empty string, so a DBNull cell also takes the "-" branch.
-                    if (dgvType5["AUTH", iType5Cnt].Value != null && !string.IsNullOrEmpty(dgvType5["AUTH", iType5Cnt].Value.ToString()))
+                    if (dgvType5["AUTH", iType5Row].Value != null && !string.IsNullOrEmpty(dgvType5["AUTH", iType5Row].Value.ToString()))
                     {
-                        _dtPaper.Rows[iPrtRowCnt]["AUTH"] = dgvType5["AUTH", iType5Cnt].Value;
+                        _dtPaper.Rows[iPrtRowCnt]["AUTH"] = dgvType5["AUTH", iType5Row].Value;
                     }
                     else
                     {
                         _dtPaper.Rows[iPrtRowCnt]["AUTH"] = "-";
                     }
-                    if (dgvType5["SPE", iType5Cnt].Value != null && !string.IsNullOrEmpty(dgvType5["SPE", iType5Cnt].Value.ToString()))
+                    if (dgvType5["SPE", iType5Row].Value != null && !string.IsNullOrEmpty(dgvType5["SPE", iType5Row].Value.ToString()))
                     {
                         // SPE and CHANGE go through CheckUtil.ChangeEra before printing, while
                         // AUTH is copied unchanged.
-                        _dtPaper.Rows[iPrtRowCnt]["SPE"] = CheckUtil.ChangeEra(dgvType5["SPE", iType5Cnt].Value);
+                        _dtPaper.Rows[iPrtRowCnt]["SPE"] = CheckUtil.ChangeEra(dgvType5["SPE", iType5Row].Value);
                     }
                     else
                     {
                         _dtPaper.Rows[iPrtRowCnt]["SPE"] = "-";
                     }
-                    if (dgvType5["CHANGE", iType5Cnt].Value != null && !string.IsNullOrEmpty(dgvType5["CHANGE", iType5Cnt].Value.ToString()))
+                    if (dgvType5["CHANGE", iType5Row].Value != null && !string.IsNullOrEmpty(dgvType5["CHANGE", iType5Row].Value.ToString()))
                     {
-                        _dtPaper.Rows[iPrtRowCnt]["CHANGE"] = CheckUtil.ChangeEra(dgvType5["CHANGE", iType5Cnt].Value);
+                        _dtPaper.Rows[iPrtRowCnt]["CHANGE"] = CheckUtil.ChangeEra(dgvType5["CHANGE", iType5Row].Value);
                     }
                     else
                     {
@@ -530,11 +530,11 @@ namespace SyogenAp.SyogenApForm.Base
 
                     //1枚あたりの類別数
                     int iCateCnt = 0;
-                    // blFlg must start false for each type. The type's first sheet was already
+                    // blNewPage must start false for each type. The type's first sheet was already
                     // added above. A flag left true by the previous type's last category (for
                     // example its third) would add a second sheet at once and leave the first
                     // sheet with a header only.
-                    blFlg = false;
+                    blNewPage = false;
                     string sGendokiKey = "";
                     // A type with no matching categories keeps its first sheet with only the
                     // header fields. The loop body never runs, so SetGendokiCate is not called and
@@ -584,7 +584,7 @@ namespace SyogenAp.SyogenApForm.Base
                         //原動機の区分が変わったら改ページ
                         if (!sGendokiKey.Equals(sGendokiCate1 + sGendokiCate2))
                         {
-                            blFlg = true;
+                            blNewPage = true;
                             sGendokiKey = sGendokiCate1 + sGendokiCate2;
                             // The slot count restarts at 0 so the first category of the new engine
                             // group takes the first column of its new sheet. Later three-category
@@ -593,10 +593,10 @@ namespace SyogenAp.SyogenApForm.Base
                             iCateCnt = 0;
                         }
 
-                        // blFlg is true either because the engine group just changed or because
+                        // blNewPage is true either because the engine group just changed or because
                         // the previous category filled the third slot of a sheet. Both cases need
                         // a fresh sheet before this category is written.
-                        if (blFlg)
+                        if (blNewPage)
                         {
                             dr = _dtPaper.NewRow();
                             _dtPaper.Rows.Add(dr);
@@ -611,25 +611,25 @@ namespace SyogenAp.SyogenApForm.Base
                             {
                                 _dtPaper.Rows[iPrtRowCnt][SyogenApConst.G_RM030] = "-";
                             }
-                            if (dgvType5["AUTH", iType5Cnt].Value != null && !string.IsNullOrEmpty(dgvType5["AUTH", iType5Cnt].Value.ToString()))
+                            if (dgvType5["AUTH", iType5Row].Value != null && !string.IsNullOrEmpty(dgvType5["AUTH", iType5Row].Value.ToString()))
                             {
-                                _dtPaper.Rows[iPrtRowCnt]["AUTH"] = dgvType5["AUTH", iType5Cnt].Value;
+                                _dtPaper.Rows[iPrtRowCnt]["AUTH"] = dgvType5["AUTH", iType5Row].Value;
                             }
                             else
                             {
                                 _dtPaper.Rows[iPrtRowCnt]["AUTH"] = "-";
                             }
-                            if (dgvType5["SPE", iType5Cnt].Value != null && !string.IsNullOrEmpty(dgvType5["SPE", iType5Cnt].Value.ToString()))
+                            if (dgvType5["SPE", iType5Row].Value != null && !string.IsNullOrEmpty(dgvType5["SPE", iType5Row].Value.ToString()))
                             {
-                                _dtPaper.Rows[iPrtRowCnt]["SPE"] = CheckUtil.ChangeEra(dgvType5["SPE", iType5Cnt].Value);
+                                _dtPaper.Rows[iPrtRowCnt]["SPE"] = CheckUtil.ChangeEra(dgvType5["SPE", iType5Row].Value);
                             }
                             else
                             {
                                 _dtPaper.Rows[iPrtRowCnt]["SPE"] = "-";
                             }
-                            if (dgvType5["CHANGE", iType5Cnt].Value != null && !string.IsNullOrEmpty(dgvType5["CHANGE", iType5Cnt].Value.ToString()))
+                            if (dgvType5["CHANGE", iType5Row].Value != null && !string.IsNullOrEmpty(dgvType5["CHANGE", iType5Row].Value.ToString()))
                             {
-                                _dtPaper.Rows[iPrtRowCnt]["CHANGE"] = CheckUtil.ChangeEra(dgvType5["CHANGE", iType5Cnt].Value);
+                                _dtPaper.Rows[iPrtRowCnt]["CHANGE"] = CheckUtil.ChangeEra(dgvType5["CHANGE", iType5Row].Value);
                             }
                             else
                             {
@@ -1428,7 +1428,7 @@ namespace SyogenAp.SyogenApForm.Base
                         // B, B, the sheets get slots 0 and 1 for A, then 0, 1 and 2 for B. The
                         // sixth category starts a third sheet and is passed iCateCnt 3. So the
                         // Set... methods receive a running count here, not always 0 to 2.
-                        blFlg = iCateCnt % 3 == 0;
+                        blNewPage = iCateCnt % 3 == 0;
                     }
 
                     #endregion
