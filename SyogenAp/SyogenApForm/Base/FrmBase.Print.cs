@@ -66,7 +66,7 @@ namespace SyogenAp.SyogenApForm.Base
                     DataRow dr = _dtPaper.NewRow();
                     _dtPaper.Rows.Add(dr);
                     //様式
-                    string format = _dtType.Rows[i]["M0270"].ToString();
+                    string format = _dtType.Rows[i][SyogenApConst.G_M0270].ToString();
                     // Grid rows are read by the same index as _dtType rows. dgvType5 must hold one
                     // row per type row, in the same order. Sorting or filtering the grid apart
                     // from the table makes a type print another type's AUTH, SPE and CHANGE. A
@@ -977,7 +977,7 @@ namespace SyogenAp.SyogenApForm.Base
                                 break;
                             // Formats 02 and 05 add SetNidaiUchigawa and SetSaidaiSekisairyo, and
                             // use SetCarSojyuryoKaicon and SetAnteiKeisyaRenketsu where 01 and 04
-                            // use SetCarSojyury and SetAnteiKeisya.
+                            // use SetCarSojyuryo and SetAnteiKeisya.
                             case "02":
                                 SetRuibetsuNo(iPrtRowCnt, iPrtRowCate, iCateCnt);
                                 SetRuibetsuShiyo(iPrtRowCnt, iPrtRowCate, iCateCnt);
