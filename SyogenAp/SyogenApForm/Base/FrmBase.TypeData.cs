@@ -19,8 +19,8 @@ namespace SyogenAp.SyogenApForm.Base
             // Highlights the V1300 and V1310 fields when the selected type row has a non-empty
             // M0130 or M0140. The label is shown if either one is set. A missing column counts as
             // not set.
-            bool bPltM0130 = false;
-            bool bPltM0140 = false;
+            bool hasM0130 = false;
+            bool hasM0140 = false;
 
             // The value is read from the row at _selectTypeRow, so that index must be inside
             // _dtType.Rows. The border colour is the same in both branches; only the background
@@ -30,30 +30,30 @@ namespace SyogenAp.SyogenApForm.Base
                 pnlV1300.BorderColor = Color.MediumBlue;
                 pnlV1300.BackColor = SyogenApConst.NOT_SETTING_BACK_COLOR;
                 tbxV1300.BackColor = SyogenApConst.NOT_SETTING_BACK_COLOR;
-                bPltM0130 = true;
+                hasM0130 = true;
             }
             else
             {
                 pnlV1300.BorderColor = Color.MediumBlue;
                 pnlV1300.BackColor = Color.White;
                 tbxV1300.BackColor = Color.White;
-                bPltM0130 = false;
+                hasM0130 = false;
             }
             if ((_dtType.Columns.Contains("M0140")) && (!string.IsNullOrEmpty(_dtType.Rows[_selectTypeRow]["M0140"].ToString())))
             {
                 pnlV1310.BorderColor = Color.MediumBlue;
                 pnlV1310.BackColor = SyogenApConst.NOT_SETTING_BACK_COLOR;
                 tbxV1310.BackColor = SyogenApConst.NOT_SETTING_BACK_COLOR;
-                bPltM0140 = true;
+                hasM0140 = true;
             }
             else
             {
                 pnlV1310.BorderColor = Color.MediumBlue;
                 pnlV1310.BackColor = Color.White;
                 tbxV1310.BackColor = Color.White;
-                bPltM0140 = false;
+                hasM0140 = false;
             }
-            if ((bPltM0130) || (bPltM0140))
+            if ((hasM0130) || (hasM0140))
             {
                 labelEgform.Visible = true;
 
@@ -242,14 +242,14 @@ namespace SyogenAp.SyogenApForm.Base
         private bool ChkLinkCategory()
         {
             bool chkFlg = true;
-            bool chkColumns = false;
+            bool matched = false;
             string strRM010, strRM020, strRM030;
             for (int i = 0; i < _dtCate.Rows.Count; i++)
             {
                 strRM010 = _dtCate.Rows[i][SyogenApConst.G_RV010].ToString();
                 strRM020 = _dtCate.Rows[i][SyogenApConst.G_RV020].ToString();
                 strRM030 = _dtCate.Rows[i][SyogenApConst.G_RV030].ToString();
-                chkColumns = false;
+                matched = false;
                 for (int j = 0; j < _dtType.Rows.Count; j++)
                 {
                     // Each row is compared with every row of the other table, so the cost grows
@@ -259,10 +259,10 @@ namespace SyogenAp.SyogenApForm.Base
                         && (strRM020.Equals(_dtType.Rows[j][SyogenApConst.G_RM020].ToString()))
                         && (strRM030.Equals(_dtType.Rows[j][SyogenApConst.G_RM030].ToString())))
                     {
-                        chkColumns = true;
+                        matched = true;
                     }
                 }
-                if (!chkColumns)
+                if (!matched)
                 {
                     chkFlg = false;
                     break;
@@ -273,17 +273,17 @@ namespace SyogenAp.SyogenApForm.Base
                 strRM010 = _dtType.Rows[i][SyogenApConst.G_RM010].ToString();
                 strRM020 = _dtType.Rows[i][SyogenApConst.G_RM020].ToString();
                 strRM030 = _dtType.Rows[i][SyogenApConst.G_RM030].ToString();
-                chkColumns = false;
+                matched = false;
                 for (int j = 0; j < _dtCate.Rows.Count; j++)
                 {
                     if ((strRM010.Equals(_dtCate.Rows[j][SyogenApConst.G_RV010].ToString()))
                         && (strRM020.Equals(_dtCate.Rows[j][SyogenApConst.G_RV020].ToString()))
                         && (strRM030.Equals(_dtCate.Rows[j][SyogenApConst.G_RV030].ToString())))
                     {
-                        chkColumns = true;
+                        matched = true;
                     }
                 }
-                if (!chkColumns)
+                if (!matched)
                 {
                     chkFlg = false;
                     break;
@@ -296,15 +296,15 @@ namespace SyogenAp.SyogenApForm.Base
         {
             for (int i = 0; i < _dtType.Rows.Count; i++)
             {
-                DataRow[] segmentTypeRow;
+                DataRow[] cateRows;
                 if (_dtType.Columns.Contains(SyogenApConst.G_M0250) && !string.IsNullOrEmpty(_dtType.Rows[i][SyogenApConst.G_M0250].ToString()))
                 {
-                    segmentTypeRow = _dtCate.Select(
+                    cateRows = _dtCate.Select(
                     string.Format("{0} = '{1}' AND {2} = '{3}' AND {4} = '{5}'",
                             SyogenApConst.G_RV010, _dtType.Rows[i][SyogenApConst.G_RM010],
                             SyogenApConst.G_RV020, _dtType.Rows[i][SyogenApConst.G_RM020],
                             SyogenApConst.G_RV030, _dtType.Rows[i][SyogenApConst.G_RM030]));
-                    foreach (DataRow dr in segmentTypeRow)
+                    foreach (DataRow dr in cateRows)
                     {
                         _selectCateRow = _dtCate.Rows.IndexOf(dr);
                         AddCateColumn("V0755");
@@ -313,12 +313,12 @@ namespace SyogenAp.SyogenApForm.Base
                 }
                 if (_dtType.Columns.Contains(SyogenApConst.G_M0260) && !string.IsNullOrEmpty(_dtType.Rows[i][SyogenApConst.G_M0260].ToString()))
                 {
-                    segmentTypeRow = _dtCate.Select(
+                    cateRows = _dtCate.Select(
                     string.Format("{0} = '{1}' AND {2} = '{3}' AND {4} = '{5}'",
                             SyogenApConst.G_RV010, _dtType.Rows[i][SyogenApConst.G_RM010],
                             SyogenApConst.G_RV020, _dtType.Rows[i][SyogenApConst.G_RM020],
                             SyogenApConst.G_RV030, _dtType.Rows[i][SyogenApConst.G_RM030]));
-                    foreach (DataRow dr in segmentTypeRow)
+                    foreach (DataRow dr in cateRows)
                     {
                         _selectCateRow = _dtCate.Rows.IndexOf(dr);
                         AddCateColumn("V0756");
