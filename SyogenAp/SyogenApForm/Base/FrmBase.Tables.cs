@@ -33,17 +33,17 @@ namespace SyogenAp.SyogenApForm.Base
                 if (!string.IsNullOrEmpty(_dtType.Rows[_selectTypeRow][SyogenApConst.TITLE_ROW].ToString())) _dtType.Rows[_selectTypeRow][SyogenApConst.TITLE_ROW] = _dtType.Rows[_selectTypeRow][SyogenApConst.TITLE_ROW] + "," + columnName;
                 else _dtType.Rows[_selectTypeRow][SyogenApConst.TITLE_ROW] = columnName;
 
-                var arrString = _dtType.Rows[_selectTypeRow][SyogenApConst.TITLE_ROW].ToString().Split(',');
+                var titles = _dtType.Rows[_selectTypeRow][SyogenApConst.TITLE_ROW].ToString().Split(',');
                 // Array.Sort uses the current culture's string order, so the resulting order of
                 // names can depend on the machine's locale.
-                Array.Sort(arrString);
+                Array.Sort(titles);
 
-                var column = new StringBuilder();
+                var titleRow = new StringBuilder();
                 // The three key columns RM010, RM020 and RM030 always lead the list in this fixed
                 // order. Only the names after them are sorted; for example
-                // "G_RM010,G_RM020,G_RM030,ZZ,AA" becomes "G_RM010,G_RM020,G_RM030,AA,ZZ".
-                column.Append(SyogenApConst.G_RM010 + "," + SyogenApConst.G_RM020 + "," + SyogenApConst.G_RM030);
-                foreach (var title in arrString)
+                // "RM010,RM020,RM030,ZZ,AA" becomes "RM010,RM020,RM030,AA,ZZ".
+                titleRow.Append(SyogenApConst.G_RM010 + "," + SyogenApConst.G_RM020 + "," + SyogenApConst.G_RM030);
+                foreach (var title in titles)
                 {
                     // TITLE_ROW and the three key names are skipped here because they have already
                     // been written at the front. Letting them through would list them twice.
@@ -52,13 +52,13 @@ namespace SyogenAp.SyogenApForm.Base
                         !title.Equals(SyogenApConst.G_RM020) &&
                         !title.Equals(SyogenApConst.G_RM030))
                     {
-                        column.Append(",");
-                        column.Append(title);
+                        titleRow.Append(",");
+                        titleRow.Append(title);
                     }
                 }
                 // The whole rebuilt list replaces the cell text, so each new name costs one full
                 // split, sort and join of the list.
-                _dtType.Rows[_selectTypeRow][SyogenApConst.TITLE_ROW] = column;
+                _dtType.Rows[_selectTypeRow][SyogenApConst.TITLE_ROW] = titleRow;
             }
         }
 
@@ -74,12 +74,12 @@ namespace SyogenAp.SyogenApForm.Base
             // Five characters are cut from the found position, so this works only for column names
             // exactly five characters long, like the G_ names. For "G_RM010,ABCDE,FGHIJ" and
             // "FGHIJ", index 14 leaves "G_RM010,ABCDE,", and the comma before it is then dropped.
-            var title = _dtType.Rows[_selectTypeRow][SyogenApConst.TITLE_ROW].ToString().Remove(index, 5);
+            var titleRow = _dtType.Rows[_selectTypeRow][SyogenApConst.TITLE_ROW].ToString().Remove(index, 5);
             // The separator is taken from in front of the removed name, not after it, so the list
             // keeps no leading or doubled comma when a middle or last name goes.
-            if (title.Substring(index - 1, 1).Equals(",")) title = title.Remove(index - 1, 1);
+            if (titleRow.Substring(index - 1, 1).Equals(",")) titleRow = titleRow.Remove(index - 1, 1);
 
-            _dtType.Rows[_selectTypeRow][SyogenApConst.TITLE_ROW] = title;
+            _dtType.Rows[_selectTypeRow][SyogenApConst.TITLE_ROW] = titleRow;
         }
         #endregion
 
@@ -105,14 +105,14 @@ namespace SyogenAp.SyogenApForm.Base
                 if (!string.IsNullOrEmpty(_dtCate.Rows[_selectCateRow][SyogenApConst.TITLE_ROW].ToString())) _dtCate.Rows[_selectCateRow][SyogenApConst.TITLE_ROW] = _dtCate.Rows[_selectCateRow][SyogenApConst.TITLE_ROW] + "," + columnName;
                 else _dtCate.Rows[_selectCateRow][SyogenApConst.TITLE_ROW] = columnName;
 
-                var arrString = _dtCate.Rows[_selectCateRow][SyogenApConst.TITLE_ROW].ToString().Split(',');
-                Array.Sort(arrString);
+                var titles = _dtCate.Rows[_selectCateRow][SyogenApConst.TITLE_ROW].ToString().Split(',');
+                Array.Sort(titles);
 
-                var column = new StringBuilder();
+                var titleRow = new StringBuilder();
                 // The category key columns RV010, RV020 and RV030 always lead the list in this
                 // fixed order, and only the other names are sorted after them.
-                column.Append(SyogenApConst.G_RV010 + "," + SyogenApConst.G_RV020 + "," + SyogenApConst.G_RV030);
-                foreach (var title in arrString)
+                titleRow.Append(SyogenApConst.G_RV010 + "," + SyogenApConst.G_RV020 + "," + SyogenApConst.G_RV030);
+                foreach (var title in titles)
                 {
                     // TITLE_ROW and the three key names are left out here because they have
                     // already been written at the front.
@@ -121,11 +121,11 @@ namespace SyogenAp.SyogenApForm.Base
                         !title.Equals(SyogenApConst.G_RV020) &&
                         !title.Equals(SyogenApConst.G_RV030))
                     {
-                        column.Append(",");
-                        column.Append(title);
+                        titleRow.Append(",");
+                        titleRow.Append(title);
                     }
                 }
-                _dtCate.Rows[_selectCateRow][SyogenApConst.TITLE_ROW] = column;
+                _dtCate.Rows[_selectCateRow][SyogenApConst.TITLE_ROW] = titleRow;
             }
         }
 
@@ -141,12 +141,12 @@ namespace SyogenAp.SyogenApForm.Base
             // Five characters are cut from the found position, so this works only for column names
             // exactly five characters long. The list text changes but the DataTable column stays,
             // so a later AddCateColumn finds it already present.
-            var title = _dtCate.Rows[_selectCateRow][SyogenApConst.TITLE_ROW].ToString().Remove(index, 5);
+            var titleRow = _dtCate.Rows[_selectCateRow][SyogenApConst.TITLE_ROW].ToString().Remove(index, 5);
             // The comma in front of the removed name is dropped, so the list keeps its single
             // commas between names.
-            if (title.Substring(index - 1, 1).Equals(",")) title = title.Remove(index - 1, 1);
+            if (titleRow.Substring(index - 1, 1).Equals(",")) titleRow = titleRow.Remove(index - 1, 1);
 
-            _dtCate.Rows[_selectCateRow][SyogenApConst.TITLE_ROW] = title;
+            _dtCate.Rows[_selectCateRow][SyogenApConst.TITLE_ROW] = titleRow;
         }
 
         /// <summary>
@@ -163,19 +163,19 @@ namespace SyogenAp.SyogenApForm.Base
             // for it before using the result as a row index.
             var result = -1;
 
-            for (var loop = 0; loop < _dtCate.Rows.Count; loop++)
+            for (var i = 0; i < _dtCate.Rows.Count; i++)
             {
                 // A row matches only when all four values are equal as strings, with case and
                 // spaces counted. DBNull turns into an empty string, so an empty argument matches
                 // an empty cell.
-                if (_dtCate.Rows[loop][SyogenApConst.G_RV010].ToString().Equals(strRV010) &&
-                    _dtCate.Rows[loop][SyogenApConst.G_RV020].ToString().Equals(strRV020) &&
-                    _dtCate.Rows[loop][SyogenApConst.G_RV030].ToString().Equals(strRV030) &&
-                    _dtCate.Rows[loop][SyogenApConst.G_V0030].ToString().Equals(strV0030))
+                if (_dtCate.Rows[i][SyogenApConst.G_RV010].ToString().Equals(strRV010) &&
+                    _dtCate.Rows[i][SyogenApConst.G_RV020].ToString().Equals(strRV020) &&
+                    _dtCate.Rows[i][SyogenApConst.G_RV030].ToString().Equals(strRV030) &&
+                    _dtCate.Rows[i][SyogenApConst.G_V0030].ToString().Equals(strV0030))
                 {
                     // The first matching row wins. Any later duplicate of the same four values is
                     // never returned.
-                    result = loop;
+                    result = i;
                     break;
                 }
             }
@@ -633,10 +633,10 @@ namespace SyogenAp.SyogenApForm.Base
         {
             // Single quotes are doubled so that a car name code holding a quote still forms a
             // valid Select filter string.
-            var dr = _dtCarName.Select("Code = '" + _dtType.Rows[index][SyogenApConst.G_RM010].ToString().Replace("'", "''") + "'");
-            // At least one row in _dtCarName must have this code; with no match dr is empty and
-            // dr[0] throws. With more than one match only the first name is used.
-            _dtPaper.Rows[pageNo]["RM010TXT"] = dr[0]["Name"].ToString();
+            var rows = _dtCarName.Select("Code = '" + _dtType.Rows[index][SyogenApConst.G_RM010].ToString().Replace("'", "''") + "'");
+            // At least one row in _dtCarName must have this code; with no match rows is empty and
+            // rows[0] throws. With more than one match only the first name is used.
+            _dtPaper.Rows[pageNo]["RM010TXT"] = rows[0]["Name"].ToString();
         }
 
         /// <summary>
