@@ -12,12 +12,11 @@ namespace SyogenAp.SyogenApForm.Base
             errorProvider1.Clear();
             RegistCateData();
             Common.CheckUtil clsCheckUtil = new Common.CheckUtil();
-            DataTable dtStyleTypeDel = _dtStyleType.Copy();
-            DataTable dtCate2 = _dtCate.Clone();
-            DataRow drCate2 = dtCate2.NewRow();
-            drCate2 = _dtCate.Copy().Rows[_selectCateRow];
-            dtCate2.ImportRow(drCate2);
-            DataRow[] drType = _dtType.Select("RM010 = '" + drCate2["RV010"].ToString() + "' AND RM020 = '" + drCate2["RV020"].ToString() + "' AND RM030 = '" + drCate2["RV030"].ToString() + "'");
+            DataTable dtStyleType = _dtStyleType.Copy();
+            DataTable dtEditCate = _dtCate.Clone();
+            DataRow drEditCate = _dtCate.Copy().Rows[_selectCateRow];
+            dtEditCate.ImportRow(drEditCate);
+            DataRow[] drType = _dtType.Select("RM010 = '" + drEditCate["RV010"].ToString() + "' AND RM020 = '" + drEditCate["RV020"].ToString() + "' AND RM030 = '" + drEditCate["RV030"].ToString() + "'");
             string m0270 = drType[0]["M0270"].ToString();
             string m0090 = "";
             if (_dtType.Columns.Contains("M0090") && drType[0]["M0090"] != null)
@@ -30,22 +29,22 @@ namespace SyogenAp.SyogenApForm.Base
             int v0997cnt = 0;
             if (_dtCate.Columns.Contains("V0990"))
             {
-                DataRow[] dr0990 = _dtCate.Select("RV010 = '" + drCate2["RV010"].ToString() + "' AND RV020 = '" + drCate2["RV020"].ToString() + "' AND RV030 = '" + drCate2["RV030"].ToString() + "' AND V0990 is not null and V0990 <> ''");
+                DataRow[] dr0990 = _dtCate.Select("RV010 = '" + drEditCate["RV010"].ToString() + "' AND RV020 = '" + drEditCate["RV020"].ToString() + "' AND RV030 = '" + drEditCate["RV030"].ToString() + "' AND V0990 is not null and V0990 <> ''");
                 v0990cnt = dr0990.Length;
             }
             if (_dtCate.Columns.Contains("V0995"))
             {
-                DataRow[] dr0995 = _dtCate.Select("RV010 = '" + drCate2["RV010"].ToString() + "' AND RV020 = '" + drCate2["RV020"].ToString() + "' AND RV030 = '" + drCate2["RV030"].ToString() + "' AND V0995 is not null and V0995 <> ''");
+                DataRow[] dr0995 = _dtCate.Select("RV010 = '" + drEditCate["RV010"].ToString() + "' AND RV020 = '" + drEditCate["RV020"].ToString() + "' AND RV030 = '" + drEditCate["RV030"].ToString() + "' AND V0995 is not null and V0995 <> ''");
                 v0995cnt = dr0995.Length;
             }
             if (_dtCate.Columns.Contains("V0996"))
             {
-                DataRow[] dr0996 = _dtCate.Select("RV010 = '" + drCate2["RV010"].ToString() + "' AND RV020 = '" + drCate2["RV020"].ToString() + "' AND RV030 = '" + drCate2["RV030"].ToString() + "' AND V0996 is not null and V0996 <> ''");
+                DataRow[] dr0996 = _dtCate.Select("RV010 = '" + drEditCate["RV010"].ToString() + "' AND RV020 = '" + drEditCate["RV020"].ToString() + "' AND RV030 = '" + drEditCate["RV030"].ToString() + "' AND V0996 is not null and V0996 <> ''");
                 v0996cnt = dr0996.Length;
             }
             if (_dtCate.Columns.Contains("V0997"))
             {
-                DataRow[] dr0997 = _dtCate.Select("RV010 = '" + drCate2["RV010"].ToString() + "' AND RV020 = '" + drCate2["RV020"].ToString() + "' AND RV030 = '" + drCate2["RV030"].ToString() + "' AND V0997 is not null and V0997 <> ''");
+                DataRow[] dr0997 = _dtCate.Select("RV010 = '" + drEditCate["RV010"].ToString() + "' AND RV020 = '" + drEditCate["RV020"].ToString() + "' AND RV030 = '" + drEditCate["RV030"].ToString() + "' AND V0997 is not null and V0997 <> ''");
                 v0997cnt = dr0997.Length;
             }
             bool warning = true;
@@ -72,18 +71,18 @@ namespace SyogenAp.SyogenApForm.Base
                     warning = false;
                 }
             }
-            int tmpindexof = drCate2["RV020"].ToString().IndexOf('-');
+            int hyphenIndex = drEditCate["RV020"].ToString().IndexOf('-');
             string testmodekbn = "";
-            if (tmpindexof != -1)
+            if (hyphenIndex != -1)
             {
-                string gascode = drCate2["RV020"].ToString().Substring(0, tmpindexof);
-                drType = _dtGas.Select("Code = '" + gascode + "'");
-                if (drType.Length > 0)
+                string gascode = drEditCate["RV020"].ToString().Substring(0, hyphenIndex);
+                DataRow[] drGas = _dtGas.Select("Code = '" + gascode + "'");
+                if (drGas.Length > 0)
                 {
-                    testmodekbn = drType[0]["TestModeKbn"].ToString();
+                    testmodekbn = drGas[0]["TestModeKbn"].ToString();
                 }
             }
-            DataTable dtError = clsCheckUtil.CheckCateData(dtCate2, dtStyleTypeDel, _dtCarFrame, m0270, m0090, testmodekbn, warning);
+            DataTable dtError = clsCheckUtil.CheckCateData(dtEditCate, dtStyleType, _dtCarFrame, m0270, m0090, testmodekbn, warning);
 
             if (dtError.Rows.Count != 0)
             {
@@ -91,8 +90,8 @@ namespace SyogenAp.SyogenApForm.Base
                 MessageBox.Show("入力に誤りがあります。", "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
-            drType = _dtCate.Select("RV010 = '" + drCate2["RV010"].ToString() + "' AND RV020 = '" + drCate2["RV020"].ToString() + "' AND RV030 = '" + drCate2["RV030"].ToString() + "' AND CONVERT(V0030,'System.Int32') =  " + int.Parse(tbxV0030.Text) + "");
-            if (drType.Length >= 2)
+            DataRow[] drSameKey = _dtCate.Select("RV010 = '" + drEditCate["RV010"].ToString() + "' AND RV020 = '" + drEditCate["RV020"].ToString() + "' AND RV030 = '" + drEditCate["RV030"].ToString() + "' AND CONVERT(V0030,'System.Int32') =  " + int.Parse(tbxV0030.Text) + "");
+            if (drSameKey.Length >= 2)
             {
                 MessageBox.Show("既に登録済みのため、登録できません。", "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 errorProvider1.SetError(pnlV0030, "既に登録済みです。");
@@ -118,12 +117,11 @@ namespace SyogenAp.SyogenApForm.Base
                 _dtCate.Rows[_selectCateRow]["RV030"] = _dtCate.Rows[selectCateRowTmp]["RV030"];
                 RegistCateData();
                 Common.CheckUtil clsCheckUtil = new Common.CheckUtil();
-                DataTable dtStyleTypeDel = _dtStyleType.Copy();
-                DataTable dtCate2 = _dtCate.Clone();
-                DataRow drCate2 = dtCate2.NewRow();
-                drCate2 = _dtCate.Copy().Rows[_selectCateRow];
-                dtCate2.ImportRow(drCate2);
-                DataRow[] drType = _dtType.Select("RM010 = '" + drCate2["RV010"].ToString() + "' AND RM020 = '" + drCate2["RV020"].ToString() + "' AND RM030 = '" + drCate2["RV030"].ToString() + "'");
+                DataTable dtStyleType = _dtStyleType.Copy();
+                DataTable dtEditCate = _dtCate.Clone();
+                DataRow drEditCate = _dtCate.Copy().Rows[_selectCateRow];
+                dtEditCate.ImportRow(drEditCate);
+                DataRow[] drType = _dtType.Select("RM010 = '" + drEditCate["RV010"].ToString() + "' AND RM020 = '" + drEditCate["RV020"].ToString() + "' AND RM030 = '" + drEditCate["RV030"].ToString() + "'");
                 string m0270 = drType[0]["M0270"].ToString();
                 string m0090 = "";
                 if (_dtType.Columns.Contains("M0090") && drType[0]["M0090"] != null)
@@ -136,22 +134,22 @@ namespace SyogenAp.SyogenApForm.Base
                 int v0997cnt = 0;
                 if (_dtCate.Columns.Contains("V0990"))
                 {
-                    DataRow[] dr0990 = _dtCate.Select("RV010 = '" + drCate2["RV010"].ToString() + "' AND RV020 = '" + drCate2["RV020"].ToString() + "' AND RV030 = '" + drCate2["RV030"].ToString() + "' AND V0990 is not null and V0990 <> ''");
+                    DataRow[] dr0990 = _dtCate.Select("RV010 = '" + drEditCate["RV010"].ToString() + "' AND RV020 = '" + drEditCate["RV020"].ToString() + "' AND RV030 = '" + drEditCate["RV030"].ToString() + "' AND V0990 is not null and V0990 <> ''");
                     v0990cnt = dr0990.Length;
                 }
                 if (_dtCate.Columns.Contains("V0995"))
                 {
-                    DataRow[] dr0995 = _dtCate.Select("RV010 = '" + drCate2["RV010"].ToString() + "' AND RV020 = '" + drCate2["RV020"].ToString() + "' AND RV030 = '" + drCate2["RV030"].ToString() + "' AND V0995 is not null and V0995 <> ''");
+                    DataRow[] dr0995 = _dtCate.Select("RV010 = '" + drEditCate["RV010"].ToString() + "' AND RV020 = '" + drEditCate["RV020"].ToString() + "' AND RV030 = '" + drEditCate["RV030"].ToString() + "' AND V0995 is not null and V0995 <> ''");
                     v0995cnt = dr0995.Length;
                 }
                 if (_dtCate.Columns.Contains("V0996"))
                 {
-                    DataRow[] dr0996 = _dtCate.Select("RV010 = '" + drCate2["RV010"].ToString() + "' AND RV020 = '" + drCate2["RV020"].ToString() + "' AND RV030 = '" + drCate2["RV030"].ToString() + "' AND V0996 is not null and V0996 <> ''");
+                    DataRow[] dr0996 = _dtCate.Select("RV010 = '" + drEditCate["RV010"].ToString() + "' AND RV020 = '" + drEditCate["RV020"].ToString() + "' AND RV030 = '" + drEditCate["RV030"].ToString() + "' AND V0996 is not null and V0996 <> ''");
                     v0996cnt = dr0996.Length;
                 }
                 if (_dtCate.Columns.Contains("V0997"))
                 {
-                    DataRow[] dr0997 = _dtCate.Select("RV010 = '" + drCate2["RV010"].ToString() + "' AND RV020 = '" + drCate2["RV020"].ToString() + "' AND RV030 = '" + drCate2["RV030"].ToString() + "' AND V0997 is not null and V0997 <> ''");
+                    DataRow[] dr0997 = _dtCate.Select("RV010 = '" + drEditCate["RV010"].ToString() + "' AND RV020 = '" + drEditCate["RV020"].ToString() + "' AND RV030 = '" + drEditCate["RV030"].ToString() + "' AND V0997 is not null and V0997 <> ''");
                     v0997cnt = dr0997.Length;
                 }
                 bool warning = true;
@@ -178,18 +176,18 @@ namespace SyogenAp.SyogenApForm.Base
                         warning = false;
                     }
                 }
-                int tmpindexof = drCate2["RV020"].ToString().IndexOf('-');
+                int hyphenIndex = drEditCate["RV020"].ToString().IndexOf('-');
                 string testmodekbn = "";
-                if (tmpindexof != -1)
+                if (hyphenIndex != -1)
                 {
-                    string gascode = drCate2["RV020"].ToString().Substring(0, tmpindexof);
-                    drType = _dtGas.Select("Code = '" + gascode + "'");
-                    if (drType.Length > 0)
+                    string gascode = drEditCate["RV020"].ToString().Substring(0, hyphenIndex);
+                    DataRow[] drGas = _dtGas.Select("Code = '" + gascode + "'");
+                    if (drGas.Length > 0)
                     {
-                        testmodekbn = drType[0]["TestModeKbn"].ToString();
+                        testmodekbn = drGas[0]["TestModeKbn"].ToString();
                     }
                 }
-                DataTable dtError = clsCheckUtil.CheckCateData(dtCate2, dtStyleTypeDel, _dtCarFrame, m0270, m0090, testmodekbn, warning);
+                DataTable dtError = clsCheckUtil.CheckCateData(dtEditCate, dtStyleType, _dtCarFrame, m0270, m0090, testmodekbn, warning);
 
                 if (dtError.Rows.Count != 0)
                 {
@@ -200,8 +198,8 @@ namespace SyogenAp.SyogenApForm.Base
                     _selectCateRow = selectCateRowTmp;
                     return;
                 }
-                drType = _dtCateOrg.Select("RV010 = '" + drCate2["RV010"].ToString() + "' AND RV020 = '" + drCate2["RV020"].ToString() + "' AND RV030 = '" + drCate2["RV030"].ToString() + "' AND CONVERT(V0030,'System.Int32') =  " + int.Parse(tbxV0030.Text) + "");
-                if (drType.Length != 0)
+                DataRow[] drSameKey = _dtCateOrg.Select("RV010 = '" + drEditCate["RV010"].ToString() + "' AND RV020 = '" + drEditCate["RV020"].ToString() + "' AND RV030 = '" + drEditCate["RV030"].ToString() + "' AND CONVERT(V0030,'System.Int32') =  " + int.Parse(tbxV0030.Text) + "");
+                if (drSameKey.Length != 0)
                 {
                     MessageBox.Show("既に登録済みのため、登録できません。", "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     errorProvider1.SetError(pnlV0030, "既に登録済みです。");
@@ -230,107 +228,107 @@ namespace SyogenAp.SyogenApForm.Base
         }
         private void btnV0020_Click(object sender, EventArgs e)
         {
-            SyogenAp.SyogenApForm.Dialog.FrmDeliveryInfoDlg dgw = new SyogenAp.SyogenApForm.Dialog.FrmDeliveryInfoDlg(_dtDeliveryInfo, tbxV0020.Text);
-            if (dgw.ShowDialog() == DialogResult.OK)
+            SyogenAp.SyogenApForm.Dialog.FrmDeliveryInfoDlg dlg = new SyogenAp.SyogenApForm.Dialog.FrmDeliveryInfoDlg(_dtDeliveryInfo, tbxV0020.Text);
+            if (dlg.ShowDialog() == DialogResult.OK)
             {
-                tbxV0020.Text = dgw.CheckCode;
+                tbxV0020.Text = dlg.CheckCode;
                 tbxV0020dsp.Text = _dtDeliveryInfo.Select("Code = '" + tbxV0020.Text + "'")[0]["Name"].ToString();
             }
         }
         private void btnV0290_Click(object sender, EventArgs e)
         {
-            SyogenAp.SyogenApForm.Dialog.FrmDelivCodeDlg dgw = new SyogenAp.SyogenApForm.Dialog.FrmDelivCodeDlg(_dtDelivCode, tbxV0290.Text);
-            if (dgw.ShowDialog() == DialogResult.OK)
+            SyogenAp.SyogenApForm.Dialog.FrmDelivCodeDlg dlg = new SyogenAp.SyogenApForm.Dialog.FrmDelivCodeDlg(_dtDelivCode, tbxV0290.Text);
+            if (dlg.ShowDialog() == DialogResult.OK)
             {
-                tbxV0290.Text = dgw.CheckCode;
+                tbxV0290.Text = dlg.CheckCode;
                 tbxV0290dsp.Text = _dtDelivCode.Select("Code = '" + tbxV0290.Text + "'")[0]["Name"].ToString();
             }
         }
         private void btnTruckStrc_Click(object sender, EventArgs e)
         {
-            SyogenAp.SyogenApForm.Dialog.FrmTruckStrcDlg dgw = new SyogenAp.SyogenApForm.Dialog.FrmTruckStrcDlg(_dtTruckStrc, tbxV0300.Text);
-            if (dgw.ShowDialog() == DialogResult.OK)
+            SyogenAp.SyogenApForm.Dialog.FrmTruckStrcDlg dlg = new SyogenAp.SyogenApForm.Dialog.FrmTruckStrcDlg(_dtTruckStrc, tbxV0300.Text);
+            if (dlg.ShowDialog() == DialogResult.OK)
             {
-                tbxV0300.Text = dgw.CheckCode;
+                tbxV0300.Text = dlg.CheckCode;
                 tbxV0300dsp.Text = _dtTruckStrc.Select("Code = '" + tbxV0300.Text + "'")[0]["Name"].ToString();
             }
         }
         private void btnGearType_Click(object sender, EventArgs e)
         {
-            SyogenAp.SyogenApForm.Dialog.FrmGearTypeDlg dgw = new SyogenAp.SyogenApForm.Dialog.FrmGearTypeDlg(_dtGearType, tbxV0340.Text);
-            if (dgw.ShowDialog() == DialogResult.OK)
+            SyogenAp.SyogenApForm.Dialog.FrmGearTypeDlg dlg = new SyogenAp.SyogenApForm.Dialog.FrmGearTypeDlg(_dtGearType, tbxV0340.Text);
+            if (dlg.ShowDialog() == DialogResult.OK)
             {
-                tbxV0340.Text = dgw.CheckCode;
+                tbxV0340.Text = dlg.CheckCode;
                 tbxV0340dsp.Text = _dtGearType.Select("Code = '" + tbxV0340.Text + "'")[0]["Name"].ToString();
             }
         }
         private void btnSlantType_Click(object sender, EventArgs e)
         {
-            SyogenAp.SyogenApForm.Dialog.FrmSlantTypeDlg dgw = new SyogenAp.SyogenApForm.Dialog.FrmSlantTypeDlg(_dtSlantType, tbxV0800.Text);
-            if (dgw.ShowDialog() == DialogResult.OK)
+            SyogenAp.SyogenApForm.Dialog.FrmSlantTypeDlg dlg = new SyogenAp.SyogenApForm.Dialog.FrmSlantTypeDlg(_dtSlantType, tbxV0800.Text);
+            if (dlg.ShowDialog() == DialogResult.OK)
             {
-                tbxV0800.Text = dgw.CheckCode;
+                tbxV0800.Text = dlg.CheckCode;
                 tbxV0800dsp.Text = _dtSlantType.Select("Code = '" + tbxV0800.Text + "'")[0]["Name"].ToString();
             }
         }
         private void btnSlantType2_Click(object sender, EventArgs e)
         {
-            SyogenAp.SyogenApForm.Dialog.FrmSlantTypeDlg dgw = new SyogenAp.SyogenApForm.Dialog.FrmSlantTypeDlg(_dtSlantType, tbxV0820.Text);
-            if (dgw.ShowDialog() == DialogResult.OK)
+            SyogenAp.SyogenApForm.Dialog.FrmSlantTypeDlg dlg = new SyogenAp.SyogenApForm.Dialog.FrmSlantTypeDlg(_dtSlantType, tbxV0820.Text);
+            if (dlg.ShowDialog() == DialogResult.OK)
             {
-                tbxV0820.Text = dgw.CheckCode;
+                tbxV0820.Text = dlg.CheckCode;
                 tbxV0820dsp.Text = _dtSlantType.Select("Code = '" + tbxV0820.Text + "'")[0]["Name"].ToString();
             }
         }
         private void btnDriveType_Click(object sender, EventArgs e)
         {
-            SyogenAp.SyogenApForm.Dialog.FrmDriveTypeDlg dgw = new SyogenAp.SyogenApForm.Dialog.FrmDriveTypeDlg(_dtDriveType, tbxV0830.Text);
-            if (dgw.ShowDialog() == DialogResult.OK)
+            SyogenAp.SyogenApForm.Dialog.FrmDriveTypeDlg dlg = new SyogenAp.SyogenApForm.Dialog.FrmDriveTypeDlg(_dtDriveType, tbxV0830.Text);
+            if (dlg.ShowDialog() == DialogResult.OK)
             {
-                tbxV0830.Text = dgw.CheckCode;
+                tbxV0830.Text = dlg.CheckCode;
                 tbxV0830dsp.Text = _dtDriveType.Select("Code = '" + tbxV0830.Text + "'")[0]["Name"].ToString();
             }
         }
         private void btnGasModeCode_Click(object sender, EventArgs e)
         {
-            SyogenAp.SyogenApForm.Dialog.FrmGasModeCodeDlg dgw = new SyogenAp.SyogenApForm.Dialog.FrmGasModeCodeDlg(_dtGasModeCode, tbxV1035.Text);
-            if (dgw.ShowDialog() == DialogResult.OK)
+            SyogenAp.SyogenApForm.Dialog.FrmGasModeCodeDlg dlg = new SyogenAp.SyogenApForm.Dialog.FrmGasModeCodeDlg(_dtGasModeCode, tbxV1035.Text);
+            if (dlg.ShowDialog() == DialogResult.OK)
             {
-                tbxV1035.Text = dgw.CheckCode;
+                tbxV1035.Text = dlg.CheckCode;
                 tbxV1035dsp.Text = _dtGasModeCode.Select("Code = '" + tbxV1035.Text + "'")[0]["Name"].ToString();
             }
         }
         private void btnGasModeCodeWmtc_Click(object sender, EventArgs e)
         {
-            SyogenAp.SyogenApForm.Dialog.FrmGasModeCodeWmtcDlg dgw = new SyogenAp.SyogenApForm.Dialog.FrmGasModeCodeWmtcDlg(_dtGasModeCodeWmtc, tbxV1036.Text);
-            if (dgw.ShowDialog() == DialogResult.OK)
+            SyogenAp.SyogenApForm.Dialog.FrmGasModeCodeWmtcDlg dlg = new SyogenAp.SyogenApForm.Dialog.FrmGasModeCodeWmtcDlg(_dtGasModeCodeWmtc, tbxV1036.Text);
+            if (dlg.ShowDialog() == DialogResult.OK)
             {
-                tbxV1036.Text = dgw.CheckCode;
+                tbxV1036.Text = dlg.CheckCode;
                 tbxV1036dsp.Text = _dtGasModeCodeWmtc.Select("Code = '" + tbxV1036.Text + "'")[0]["Name"].ToString();
             }
         }
         private void btnPassengerCode_Click(object sender, EventArgs e)
         {
-            SyogenAp.SyogenApForm.Dialog.FrmPassengerCodeDlg dgw = new SyogenAp.SyogenApForm.Dialog.FrmPassengerCodeDlg(tbxV0260.Text);
-            if (dgw.ShowDialog() == DialogResult.OK)
+            SyogenAp.SyogenApForm.Dialog.FrmPassengerCodeDlg dlg = new SyogenAp.SyogenApForm.Dialog.FrmPassengerCodeDlg(tbxV0260.Text);
+            if (dlg.ShowDialog() == DialogResult.OK)
             {
-                tbxV0260.Text = dgw.CheckCode;
+                tbxV0260.Text = dlg.CheckCode;
             }
         }
         private void btnPlateSize_Click(object sender, EventArgs e)
         {
-            SyogenAp.SyogenApForm.Dialog.FrmPlateSizeDlg dgw = new SyogenAp.SyogenApForm.Dialog.FrmPlateSizeDlg(tbxV0755.Text);
-            if (dgw.ShowDialog() == DialogResult.OK)
+            SyogenAp.SyogenApForm.Dialog.FrmPlateSizeDlg dlg = new SyogenAp.SyogenApForm.Dialog.FrmPlateSizeDlg(tbxV0755.Text);
+            if (dlg.ShowDialog() == DialogResult.OK)
             {
-                tbxV0755.Text = dgw.CheckCode;
+                tbxV0755.Text = dlg.CheckCode;
             }
         }
         private void btnPlateCnt_Click(object sender, EventArgs e)
         {
-            SyogenAp.SyogenApForm.Dialog.FrmPlateCntDlg dgw = new SyogenAp.SyogenApForm.Dialog.FrmPlateCntDlg(tbxV0756.Text);
-            if (dgw.ShowDialog() == DialogResult.OK)
+            SyogenAp.SyogenApForm.Dialog.FrmPlateCntDlg dlg = new SyogenAp.SyogenApForm.Dialog.FrmPlateCntDlg(tbxV0756.Text);
+            if (dlg.ShowDialog() == DialogResult.OK)
             {
-                tbxV0756.Text = dgw.CheckCode;
+                tbxV0756.Text = dlg.CheckCode;
             }
         }
 
@@ -356,11 +354,11 @@ namespace SyogenAp.SyogenApForm.Base
             dtDsp.Columns.Add("RowIndex");
 
             //V0030データCONVERTエラー回避の為の補正cast
-            int intchg = 0;
-            for (intchg = 0; intchg < dtDsp.Rows.Count; intchg++)
+            int i = 0;
+            for (i = 0; i < dtDsp.Rows.Count; i++)
             {
-                dtDsp.Rows[intchg][Common.SyogenApConst.G_V0030] = String.Format("{0:D4}", int.Parse(_dtCate.Rows[intchg][Common.SyogenApConst.G_V0030].ToString()));
-                dtDsp.Rows[intchg]["RowIndex"] = intchg;
+                dtDsp.Rows[i][Common.SyogenApConst.G_V0030] = String.Format("{0:D4}", int.Parse(_dtCate.Rows[i][Common.SyogenApConst.G_V0030].ToString()));
+                dtDsp.Rows[i]["RowIndex"] = i;
             }
             //表示処理
             DataView dtvDsp = new DataView(dtDsp,
