@@ -76,7 +76,7 @@ namespace SyogenAp.SyogenApForm.Base
             // label only picks the source column: "10･15" reads V0990, "JC08" reads V0995, "WLTC"
             // reads V0996 and "JE05" reads V0997. Labels are matched exactly, including the
             // half-width middle dot in "10･15", and any other label, including null, prints "-".
-            if (fuel_up == "10･15")
+            if (fuel_up == SyogenApConst.FUEL_1015)
             {   //10･15
                 if (_dtCate.Columns.Contains("V0990")
                     && !string.IsNullOrEmpty(_dtCate.Rows[index]["V0990"].ToString()))
@@ -88,7 +88,7 @@ namespace SyogenAp.SyogenApForm.Base
                     _dtPaper.Rows[pageNo]["V0990_" + (paperPos % 3).ToString()] = "-";
                 }
             }
-            else if (fuel_up == "JC08")
+            else if (fuel_up == SyogenApConst.FUEL_JC08)
             {   //JC08
                 if (_dtCate.Columns.Contains("V0995")
                     && !string.IsNullOrEmpty(_dtCate.Rows[index]["V0995"].ToString()))
@@ -100,7 +100,7 @@ namespace SyogenAp.SyogenApForm.Base
                     _dtPaper.Rows[pageNo]["V0990_" + (paperPos % 3).ToString()] = "-";
                 }
             }
-            else if (fuel_up == "WLTC")
+            else if (fuel_up == SyogenApConst.FUEL_WLTC)
             {   //WLTC
                 if (_dtCate.Columns.Contains("V0996")
                     && !string.IsNullOrEmpty(_dtCate.Rows[index]["V0996"].ToString()))
@@ -112,7 +112,7 @@ namespace SyogenAp.SyogenApForm.Base
                     _dtPaper.Rows[pageNo]["V0990_" + (paperPos % 3).ToString()] = "-";
                 }
             }
-            else if (fuel_up == "JE05")
+            else if (fuel_up == SyogenApConst.FUEL_JE05)
             {   //JE05
                 if (_dtCate.Columns.Contains("V0997")
                     && !string.IsNullOrEmpty(_dtCate.Rows[index]["V0997"].ToString()))
@@ -135,7 +135,7 @@ namespace SyogenAp.SyogenApForm.Base
             // The lower slot always writes to the V0995_ column and uses the same label-to-source
             // mapping as the upper slot. If both labels name the same mode, both slots show the
             // same value.
-            if (fuel_down == "10･15")
+            if (fuel_down == SyogenApConst.FUEL_1015)
             {
                 if (_dtCate.Columns.Contains("V0990")
                     && !string.IsNullOrEmpty(_dtCate.Rows[index]["V0990"].ToString()))
@@ -147,7 +147,7 @@ namespace SyogenAp.SyogenApForm.Base
                     _dtPaper.Rows[pageNo]["V0995_" + (paperPos % 3).ToString()] = "-";
                 }
             }
-            else if (fuel_down == "JC08")
+            else if (fuel_down == SyogenApConst.FUEL_JC08)
             {
                 if (_dtCate.Columns.Contains("V0995")
                     && !string.IsNullOrEmpty(_dtCate.Rows[index]["V0995"].ToString()))
@@ -159,7 +159,7 @@ namespace SyogenAp.SyogenApForm.Base
                     _dtPaper.Rows[pageNo]["V0995_" + (paperPos % 3).ToString()] = "-";
                 }
             }
-            else if (fuel_down == "WLTC")
+            else if (fuel_down == SyogenApConst.FUEL_WLTC)
             {
                 if (_dtCate.Columns.Contains("V0996")
                     && !string.IsNullOrEmpty(_dtCate.Rows[index]["V0996"].ToString()))
@@ -171,7 +171,7 @@ namespace SyogenAp.SyogenApForm.Base
                     _dtPaper.Rows[pageNo]["V0995_" + (paperPos % 3).ToString()] = "-";
                 }
             }
-            else if (fuel_down == "JE05")
+            else if (fuel_down == SyogenApConst.FUEL_JE05)
             {
                 if (_dtCate.Columns.Contains("V0997")
                     && !string.IsNullOrEmpty(_dtCate.Rows[index]["V0997"].ToString()))
@@ -338,10 +338,10 @@ namespace SyogenAp.SyogenApForm.Base
         /// 排出ガスモード
         /// </summary>
         /// <param name="pageNo">作成中のページNo</param>
-        /// <param name="tyeIndex">参照する車種行</param>
+        /// <param name="typeIndex">参照する車種行</param>
         /// <param name="cateIndex">参照する車種毎区分行</param>
         /// <param name="paperPos">ページ内の位置(1-3)</param>
-        private void SetGasMode1035(int pageNo, int tyeIndex, int cateIndex, int paperPos)
+        private void SetGasMode1035(int pageNo, int typeIndex, int cateIndex, int paperPos)
         {
 
             // A V1035 code takes precedence over a V1036 code. If both are filled, V1036 is never
@@ -351,10 +351,10 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 // The code must match a Code row in _dtGasModeCode exactly. An unmatched code
                 // falls through to the bare "モード" text rather than "-".
-                DataRow[] modeRecode = _dtGasModeCode.Select("Code = '" + _dtCate.Rows[cateIndex]["V1035"].ToString() + "'");
-                if (modeRecode.Length > 0)
+                DataRow[] modeRows = _dtGasModeCode.Select("Code = '" + _dtCate.Rows[cateIndex]["V1035"].ToString() + "'");
+                if (modeRows.Length > 0)
                 {
-                    _dtPaper.Rows[pageNo]["V1035TXT_" + (paperPos % 3).ToString()] = modeRecode[0]["Name"] + "モード";
+                    _dtPaper.Rows[pageNo]["V1035TXT_" + (paperPos % 3).ToString()] = modeRows[0]["Name"] + "モード";
                 }
                 else
                 {
@@ -367,10 +367,10 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 // V1036 codes are looked up in _dtGasModeCodeWmtc, not in _dtGasModeCode. The
                 // printed text still goes to the same V1035TXT_ column.
-                DataRow[] modeRecode = _dtGasModeCodeWmtc.Select("Code = '" + _dtCate.Rows[cateIndex]["V1036"].ToString() + "'");
-                if (modeRecode.Length > 0)
+                DataRow[] modeRows = _dtGasModeCodeWmtc.Select("Code = '" + _dtCate.Rows[cateIndex]["V1036"].ToString() + "'");
+                if (modeRows.Length > 0)
                 {
-                    _dtPaper.Rows[pageNo]["V1035TXT_" + (paperPos % 3).ToString()] = modeRecode[0]["Name"] + "モード";
+                    _dtPaper.Rows[pageNo]["V1035TXT_" + (paperPos % 3).ToString()] = modeRows[0]["Name"] + "モード";
                 }
                 else
                 {
@@ -380,20 +380,20 @@ namespace SyogenAp.SyogenApForm.Base
             else
             {
                 //晩藩の区分が入ってない場合、燃料の欄から上から1桁取得する
-                int splitIndex = _dtType.Rows[tyeIndex][SyogenApConst.G_RM020].ToString().IndexOf('-');
+                int splitIndex = _dtType.Rows[typeIndex][SyogenApConst.G_RM020].ToString().IndexOf('-');
                 // Only the text before the first '-' of the type row's G_RM020 value is used as
                 // the code. For example, "AB-123" looks up "AB". A value without '-' prints only
                 // "モード".
                 if (splitIndex != -1)
                 {
-                    string gasCode = _dtType.Rows[tyeIndex][SyogenApConst.G_RM020].ToString().Substring(0, splitIndex);
-                    // This fallback reads the type row at tyeIndex, not the category row. The
+                    string gasCode = _dtType.Rows[typeIndex][SyogenApConst.G_RM020].ToString().Substring(0, splitIndex);
+                    // This fallback reads the type row at typeIndex, not the category row. The
                     // caller must pass both indexes for the same vehicle.
-                    DataRow[] recode = _dtGas.Select("Code = '" + gasCode + "'");
-                    if (recode.Length == 0) {
+                    DataRow[] gasRows = _dtGas.Select("Code = '" + gasCode + "'");
+                    if (gasRows.Length == 0) {
                         _dtPaper.Rows[pageNo]["V1035TXT_" + (paperPos % 3).ToString()] = "モード";
                     } else {
-                        _dtPaper.Rows[pageNo]["V1035TXT_" + (paperPos % 3).ToString()] = recode[0]["Name"] + "モード";
+                        _dtPaper.Rows[pageNo]["V1035TXT_" + (paperPos % 3).ToString()] = gasRows[0]["Name"] + "モード";
                     }
                 }
                 else
@@ -446,23 +446,23 @@ namespace SyogenAp.SyogenApForm.Base
             // The maker name comes first and is followed by a line break, then the engine form.
             // For example, maker "M" and form "F" give "M\r\nF". A maker with no form keeps the
             // trailing break, and "-" prints only when both are empty.
-            StringBuilder sbBuilder = new StringBuilder();
+            StringBuilder sb = new StringBuilder();
             if (!string.IsNullOrEmpty(egMakerName))
             {
-                sbBuilder.Append(egMakerName);
-                sbBuilder.Append("\r\n");
+                sb.Append(egMakerName);
+                sb.Append("\r\n");
 
             }
             if (!string.IsNullOrEmpty(egForm))
             {
-                sbBuilder.Append(egForm);
+                sb.Append(egForm);
 
             }
-            if (sbBuilder.Length != 0)
+            if (sb.Length != 0)
             {
                 // M0130TXT has no position suffix, so there is one engine field per page. Each
                 // call for the same page replaces the value set by the previous call.
-                _dtPaper.Rows[pageNo]["M0130TXT"] = sbBuilder.ToString();
+                _dtPaper.Rows[pageNo]["M0130TXT"] = sb.ToString();
             }
             else
             {
@@ -564,8 +564,8 @@ namespace SyogenAp.SyogenApForm.Base
                     SyogenAp.Common.PrintUtil.crDraw.AbortDocument();
                     progressBar1.Visible = false;
                 }
-                // The form is normally closed before this point, so this branch only runs if a
-                // failure leaves the form flag set.
+                // The form is always closed before this point, so this branch does not run in
+                // practice.
                 if (isOutPutFormActive)
                 {
                     SyogenAp.Common.PrintUtil.crForm.Close();
