@@ -216,8 +216,8 @@ namespace SyogenAp.SyogenApForm.Base
             if (_dtType.Columns.Contains("M0180") && !string.IsNullOrEmpty(_dtType.Rows[index]["M0180"].ToString()))
             {
                 // RM020 is split on '-', and only the part before the first '-' is used below. A
-                // value without '-' gives the whole string as watto[0].
-                string[] watto = _dtType.Rows[index][SyogenApConst.G_RM020].ToString().Split('-');
+                // value without '-' gives the whole string as rm020Parts[0].
+                string[] rm020Parts = _dtType.Rows[index][SyogenApConst.G_RM020].ToString().Split('-');
                 // A vehicle counts as electric if M0100 is exactly "電気". Otherwise it counts as
                 // electric only if the RM020 prefix is three characters long, starts with "Z", and
                 // exists as a Code in the gas master.
@@ -225,11 +225,11 @@ namespace SyogenAp.SyogenApForm.Base
                 {
                     electric = true;
                 }
-                else if (watto[0].Length == 3 && watto[0].Substring(0, 1).Equals("Z"))
+                else if (rm020Parts[0].Length == 3 && rm020Parts[0].Substring(0, 1).Equals("Z"))
                 {
                     // Single quotes are doubled so that the code can sit inside the
                     // DataTable.Select filter literal.
-                    DataRow[] dr = _dtGas.Select("Code = '" + watto[0].ToString().Replace("'", "''") + "'");
+                    DataRow[] dr = _dtGas.Select("Code = '" + rm020Parts[0].Replace("'", "''") + "'");
                     if (dr.Length != 0)
                     {
                         electric = true;
@@ -245,52 +245,52 @@ namespace SyogenAp.SyogenApForm.Base
                     //電気の場合は定格出力
                     if (_dtType.Columns.Contains("M0200") && !string.IsNullOrEmpty(_dtType.Rows[index]["M0200"].ToString()))
                     {
-                        string num = _dtType.Rows[index]["M0200"].ToString();
+                        string digits = _dtType.Rows[index]["M0200"].ToString();
                         string numText = "";
                         // For kW, M0200 keeps one decimal place, taken after the last three digits
                         // are treated as the fraction. For example, "12345" becomes "12.3 (kW)".
-                        if (num.Length < 4)
+                        if (digits.Length < 4)
                         {
                             // Short values are left-padded to three digits, and the first two are
                             // kept. For example, "45" becomes "045", which prints as "0.04 (kW)".
                             // A one-digit "7" becomes "007", which prints as "0.00 (kW)".
-                            num = "00".Substring(0, 3 - num.Length) + num;
-                            numText = "0." + num.Substring(0, 2);
+                            digits = "00".Substring(0, 3 - digits.Length) + digits;
+                            numText = "0." + digits.Substring(0, 2);
                         }
                         else
                         {
-                            numText = num.Substring(0, num.Length - 3) + "." + num.Substring(num.Length - 3, 1);
+                            numText = digits.Substring(0, digits.Length - 3) + "." + digits.Substring(digits.Length - 3, 1);
                         }
                         outputText = numText + " (kW)";
                     }
                 }
                 else if (_dtType.Columns.Contains("M0180") && !_dtType.Rows[index]["M0180"].ToString().Equals("0"))
                 {
-                    string kiretsu = "";
+                    string cylinders = "";
                     if (_dtType.Columns.Contains("M0190") && !string.IsNullOrEmpty(_dtType.Rows[index]["M0190"].ToString()))
                     {
-                        kiretsu = _dtType.Rows[index]["M0190"].ToString();
+                        cylinders = _dtType.Rows[index]["M0190"].ToString();
                     }
                     // The cylinder count from M0190 may be empty, which gives " × 2.0 (L)". M0180
                     // is printed exactly as stored.
-                    outputText = kiretsu + " × " + _dtType.Rows[index]["M0180"] + " (L)";
+                    outputText = cylinders + " × " + _dtType.Rows[index]["M0180"] + " (L)";
                 }
                 else if (_dtType.Columns.Contains("M0200") && !string.IsNullOrEmpty(_dtType.Rows[index]["M0200"].ToString()))
                 {
                     // In this branch M0180 is "0", so M0200 is shown as litres with three
                     // decimals. For example, "1998" becomes "1.998 (L)".
-                    string num = _dtType.Rows[index]["M0200"].ToString();
+                    string digits = _dtType.Rows[index]["M0200"].ToString();
                     string numText = "";
-                    if (num.Length < 4)
+                    if (digits.Length < 4)
                     {
                         // Short values are padded to three digits: "660" becomes "0.660 (L)", and
                         // "66" becomes "0.066 (L)".
-                        num = "000".Substring(0, 3 - num.Length) + num;
-                        numText = "0." + num.Substring(0, 3);
+                        digits = "000".Substring(0, 3 - digits.Length) + digits;
+                        numText = "0." + digits.Substring(0, 3);
                     }
                     else
                     {
-                        numText = num.Substring(0, num.Length - 3) + "." + num.Substring(num.Length - 3, 3);
+                        numText = digits.Substring(0, digits.Length - 3) + "." + digits.Substring(digits.Length - 3, 3);
                     }
                     outputText = numText + " (L)";
                 }
@@ -380,13 +380,13 @@ namespace SyogenAp.SyogenApForm.Base
             string outputText = "";
             // The emission code is the part of RM020 before the first '-'. With no '-', no lookup
             // is made and the mark stays blank.
-            int serachIndex = _dtType.Rows[index][SyogenApConst.G_RM020].ToString().IndexOf('-');
-            if (serachIndex != -1)
+            int splitIndex = _dtType.Rows[index][SyogenApConst.G_RM020].ToString().IndexOf('-');
+            if (splitIndex != -1)
             {
-                string gasMigigata = _dtType.Rows[index][SyogenApConst.G_RM020].ToString().Substring(0, serachIndex);
+                string gasCode = _dtType.Rows[index][SyogenApConst.G_RM020].ToString().Substring(0, splitIndex);
 
                 //ガスマスタをコードで検索
-                dr = _dtGas.Select("Code = '" + gasMigigata.Replace("'", "''") + "'");
+                dr = _dtGas.Select("Code = '" + gasCode.Replace("'", "''") + "'");
                 if (dr.Length != 0)
                 {
                     gasMark = dr[0]["GasMark"].ToString();
@@ -902,16 +902,16 @@ namespace SyogenAp.SyogenApForm.Base
         /// </summary>
         private void SetCarJyuryo(int pageNo, int index, int paperPos)
         {
-            decimal tube;
+            decimal dNum;
 
             if (_dtCate.Columns.Contains("V0470") && !string.IsNullOrEmpty(_dtCate.Rows[index]["V0470"].ToString()))
             {
                 // Numeric weights are printed with group separators and no decimals, and the value
                 // is rounded. For example, 1234.6 prints as "1,235". Text that does not parse is
                 // copied as it stands.
-                if (decimal.TryParse(_dtCate.Rows[index]["V0470"].ToString(), out tube))
+                if (decimal.TryParse(_dtCate.Rows[index]["V0470"].ToString(), out dNum))
                 {
-                    _dtPaper.Rows[pageNo]["V0470TXT_" + (paperPos % 3).ToString()] = string.Format("{0:#,0}", tube);
+                    _dtPaper.Rows[pageNo]["V0470TXT_" + (paperPos % 3).ToString()] = string.Format("{0:#,0}", dNum);
                 }
                 else
                 {
@@ -925,9 +925,9 @@ namespace SyogenAp.SyogenApForm.Base
 
             if (_dtCate.Columns.Contains("V0500") && !string.IsNullOrEmpty(_dtCate.Rows[index]["V0500"].ToString()))
             {
-                if (decimal.TryParse(_dtCate.Rows[index]["V0500"].ToString(), out tube))
+                if (decimal.TryParse(_dtCate.Rows[index]["V0500"].ToString(), out dNum))
                 {
-                    _dtPaper.Rows[pageNo]["V0500TXT_" + (paperPos % 3).ToString()] = string.Format("{0:#,0}", tube);
+                    _dtPaper.Rows[pageNo]["V0500TXT_" + (paperPos % 3).ToString()] = string.Format("{0:#,0}", dNum);
                 }
                 else
                 {
@@ -941,9 +941,9 @@ namespace SyogenAp.SyogenApForm.Base
 
             if (_dtCate.Columns.Contains("V0510") && !string.IsNullOrEmpty(_dtCate.Rows[index]["V0510"].ToString()))
             {
-                if (decimal.TryParse(_dtCate.Rows[index]["V0510"].ToString(), out tube))
+                if (decimal.TryParse(_dtCate.Rows[index]["V0510"].ToString(), out dNum))
                 {
-                    _dtPaper.Rows[pageNo]["V0510TXT_" + (paperPos % 3).ToString()] = string.Format("{0:#,0}", tube);
+                    _dtPaper.Rows[pageNo]["V0510TXT_" + (paperPos % 3).ToString()] = string.Format("{0:#,0}", dNum);
                 }
                 else
                 {
@@ -963,8 +963,7 @@ namespace SyogenAp.SyogenApForm.Base
         {
             //定員
             string outputText = "";
-            decimal waribiki;
-            decimal maebiki;
+            decimal dNum;
             // The order of precedence is: a non-zero V0540, then a non-zero V0560, then a non-zero
             // V0520, then V0520 equal to "0", and otherwise a dash. Only the first branch that
             // matches writes the cell.
@@ -994,9 +993,9 @@ namespace SyogenAp.SyogenApForm.Base
                 // "5(4)".
                 if (_dtCate.Columns.Contains("V0530") && !string.IsNullOrEmpty(_dtCate.Rows[index]["V0530"].ToString())
                     && !_dtCate.Rows[index]["V0530"].ToString().Equals(_dtCate.Rows[index]["V0520"].ToString())
-                    &&  decimal.TryParse(_dtCate.Rows[index]["V0530"].ToString(), out maebiki) && maebiki > 0)
+                    &&  decimal.TryParse(_dtCate.Rows[index]["V0530"].ToString(), out dNum) && dNum > 0)
                 {
-                    outputText = outputText + "(" + string.Format("{0:#,0}", maebiki) + ")";
+                    outputText = outputText + "(" + string.Format("{0:#,0}", dNum) + ")";
                 }
                 // V0570 and V0580 are read without column checks and printed as stored, so empty
                 // values leave blanks. For example, "5(4) (2 ＋ 1 ＋ 10)".
@@ -1021,9 +1020,9 @@ namespace SyogenAp.SyogenApForm.Base
                 // The same rule for the parenthesised V0530 applies here as in the branch above.
                 if (_dtCate.Columns.Contains("V0530") && !string.IsNullOrEmpty(_dtCate.Rows[index]["V0530"].ToString())
                     && !_dtCate.Rows[index]["V0530"].ToString().Equals(_dtCate.Rows[index]["V0520"].ToString())
-                && decimal.TryParse(_dtCate.Rows[index]["V0530"].ToString(), out waribiki) && waribiki > 0)
+                && decimal.TryParse(_dtCate.Rows[index]["V0530"].ToString(), out dNum) && dNum > 0)
                 {
-                    outputText = outputText + "(" + string.Format("{0:#,0}", waribiki) + ")";
+                    outputText = outputText + "(" + string.Format("{0:#,0}", dNum) + ")";
                 }
                 if (string.IsNullOrEmpty(outputText))
                 {
