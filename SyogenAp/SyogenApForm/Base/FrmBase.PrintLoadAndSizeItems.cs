@@ -221,8 +221,8 @@ namespace SyogenAp.SyogenApForm.Base
         /// <param name="paperPos"></param>
         private void SetAnteiKeisyaRenketsu(int pageNo, int index, int paperPos)
         {
-            string wk = "";
-            string wk1 = "";
+            string v0760Text = "";
+            string v0780Text = "";
 
             // V0800 marks how the first lines were obtained: "1" adds the calculated label, "2"
             // the measured label. Any other value leaves both lines empty at this point. V0760 and
@@ -232,13 +232,13 @@ namespace SyogenAp.SyogenApForm.Base
                 // The "\r\n" ending puts the V0810 line on a new line within the same cell.
                 if (_dtCate.Rows[index]["V0800"].ToString().Equals("1"))
                 {
-                    wk = _dtCate.Rows[index]["V0760"].ToString() + " (計算値)\r\n";
-                    wk1 = _dtCate.Rows[index]["V0780"].ToString() + " (計算値)\r\n";
+                    v0760Text = _dtCate.Rows[index]["V0760"].ToString() + " (計算値)\r\n";
+                    v0780Text = _dtCate.Rows[index]["V0780"].ToString() + " (計算値)\r\n";
                 }
                 else if (_dtCate.Rows[index]["V0800"].ToString().Equals("2"))
                 {
-                    wk = _dtCate.Rows[index]["V0760"].ToString() + " (測定値)\r\n";
-                    wk1 = _dtCate.Rows[index]["V0780"].ToString()+ " (測定値)\r\n";
+                    v0760Text = _dtCate.Rows[index]["V0760"].ToString() + " (測定値)\r\n";
+                    v0780Text = _dtCate.Rows[index]["V0780"].ToString()+ " (測定値)\r\n";
                 }
             }
 
@@ -246,11 +246,11 @@ namespace SyogenAp.SyogenApForm.Base
             // own value are both present.
             if (_dtCate.Columns.Contains("V0810") && !string.IsNullOrEmpty(_dtCate.Rows[index]["V0810"].ToString())
             && _dtCate.Columns.Contains("V0770") && !string.IsNullOrEmpty(_dtCate.Rows[index]["V0770"].ToString()))
-                wk += _dtCate.Rows[index]["V0810"].ToString() + " " + _dtCate.Rows[index]["V0770"].ToString();
+                v0760Text += _dtCate.Rows[index]["V0810"].ToString() + " " + _dtCate.Rows[index]["V0770"].ToString();
 
             if (_dtCate.Columns.Contains("V0810") && !string.IsNullOrEmpty(_dtCate.Rows[index]["V0810"].ToString())
                 && _dtCate.Columns.Contains("V0790") && !string.IsNullOrEmpty(_dtCate.Rows[index]["V0790"].ToString()))
-                wk1 += _dtCate.Rows[index]["V0810"].ToString() + " " + _dtCate.Rows[index]["V0790"].ToString();
+                v0780Text += _dtCate.Rows[index]["V0810"].ToString() + " " + _dtCate.Rows[index]["V0790"].ToString();
 
             // The V0820 label is appended even when no second-line value was added. In that case a
             // lone label makes the cell non-empty, so it will not show "-".
@@ -258,23 +258,23 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 if (_dtCate.Rows[index]["V0820"].ToString().Equals("1"))
                 {
-                    wk += " (計算値)";
-                    wk1 += " (計算値)";
+                    v0760Text += " (計算値)";
+                    v0780Text += " (計算値)";
                 }
                 else if (_dtCate.Rows[index]["V0820"].ToString().Equals("2"))
                 {
-                    wk += " (測定値)";
-                    wk1 += " (測定値)";
+                    v0760Text += " (測定値)";
+                    v0780Text += " (測定値)";
                 }
             }
 
-            if (!string.IsNullOrEmpty(wk))
-                _dtPaper.Rows[pageNo]["V0760TXT_" + (paperPos % 3)] = wk;
+            if (!string.IsNullOrEmpty(v0760Text))
+                _dtPaper.Rows[pageNo]["V0760TXT_" + (paperPos % 3)] = v0760Text;
             else
                 _dtPaper.Rows[pageNo]["V0760TXT_" + (paperPos % 3)] = "-";
 
-            if (!string.IsNullOrEmpty(wk1))
-                _dtPaper.Rows[pageNo]["V0780TXT_" + (paperPos % 3)] = wk1;
+            if (!string.IsNullOrEmpty(v0780Text))
+                _dtPaper.Rows[pageNo]["V0780TXT_" + (paperPos % 3)] = v0780Text;
             else
                 _dtPaper.Rows[pageNo]["V0780TXT_" + (paperPos % 3)] = "-";
         }

@@ -388,11 +388,11 @@ namespace SyogenAp.SyogenApForm.Base
                 // is taken as the year.
                 if (_dtCate.Rows[index]["V0930"].ToString().IndexOf("-") >= 0)
                 {
-                    string[] V0930 = _dtCate.Rows[index]["V0930"].ToString().Split('-');
+                    string[] v0930Parts = _dtCate.Rows[index]["V0930"].ToString().Split('-');
                     // The value holds at least one '-', so Split yields two or more parts and
                     // index 1 exists; any text after a second '-' is dropped. For "2010-A" the
                     // cell reads "2010年騒音規制 A".
-                    _dtPaper.Rows[pageNo]["V0930TXT_" + (paperPos % 3)] = V0930[0] + "年騒音規制 " + V0930[1];
+                    _dtPaper.Rows[pageNo]["V0930TXT_" + (paperPos % 3)] = v0930Parts[0] + "年騒音規制 " + v0930Parts[1];
                 }
                 else
                 {
@@ -411,14 +411,14 @@ namespace SyogenAp.SyogenApForm.Base
                 // it parses as decimal, so "2500#x" prints as "2,500".
                 if (_dtCate.Rows[index]["V0950"].ToString().IndexOf("#") >= 0)
                 {
-                    string[] tmpV950 = _dtCate.Rows[index]["V0950"].ToString().Split('#');
-                    if (decimal.TryParse(tmpV950[0], out DecV))
+                    string[] v0950Parts = _dtCate.Rows[index]["V0950"].ToString().Split('#');
+                    if (decimal.TryParse(v0950Parts[0], out DecV))
                     {
                         _dtPaper.Rows[pageNo]["V0940TXT_" + (paperPos % 3)] = _dtCate.Rows[index]["V0940"].ToString() + "/" + string.Format("{0:#,0}", DecV);
                     }
                     else
                     {
-                        _dtPaper.Rows[pageNo]["V0940TXT_" + (paperPos % 3)] = _dtCate.Rows[index]["V0940"].ToString() + "/" + tmpV950[0];
+                        _dtPaper.Rows[pageNo]["V0940TXT_" + (paperPos % 3)] = _dtCate.Rows[index]["V0940"].ToString() + "/" + v0950Parts[0];
                     }
                 }
                 else if (decimal.TryParse(_dtCate.Rows[index]["V0950"].ToString(), out DecV))
@@ -446,9 +446,9 @@ namespace SyogenAp.SyogenApForm.Base
                 {
                     if (_dtCate.Rows[index]["V0950"].ToString().IndexOf("#") >= 0)
                     {
-                        string[] tmpV950 = _dtCate.Rows[index]["V0950"].ToString().Split('#');
-                        tmpV0950 = tmpV950[0];
-                        if (decimal.TryParse(tmpV950[0].ToString(), out DecV))
+                        string[] v0950Parts = _dtCate.Rows[index]["V0950"].ToString().Split('#');
+                        tmpV0950 = v0950Parts[0];
+                        if (decimal.TryParse(v0950Parts[0], out DecV))
                         {
                             tmpV0950 = string.Format("{0:#,0}", DecV);
                         }
