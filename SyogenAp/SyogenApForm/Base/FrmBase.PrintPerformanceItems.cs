@@ -16,17 +16,17 @@ namespace SyogenAp.SyogenApForm.Base
         private void SetCarSojyuryo(int pageNo, int index, int paperPos)
         {
             // Reused by each TryParse below. Its value matters only when TryParse returns true.
-            decimal DecV = 0;
+            decimal dNum = 0;
 
             //車両総重量（車両総重量）
             if (_dtCate.Columns.Contains("V0620") && !string.IsNullOrEmpty(_dtCate.Rows[index]["V0620"].ToString()))
             {
                 //3桁でフォーマット
-                if (decimal.TryParse(_dtCate.Rows[index]["V0620"].ToString(), out DecV))
+                if (decimal.TryParse(_dtCate.Rows[index]["V0620"].ToString(), out dNum))
                 {
                     // "#,0" adds thousands separators and rounds away decimals, e.g. 7995.6 prints
                     // as "7,996". The separator follows the current culture.
-                    _dtPaper.Rows[pageNo]["V0620TXT_" + (paperPos % 3)] = string.Format("{0:#,0}", DecV);
+                    _dtPaper.Rows[pageNo]["V0620TXT_" + (paperPos % 3)] = string.Format("{0:#,0}", dNum);
                 }
                 else
                 {
@@ -45,9 +45,9 @@ namespace SyogenAp.SyogenApForm.Base
             if (_dtCate.Columns.Contains("V0700") && !string.IsNullOrEmpty(_dtCate.Rows[index]["V0700"].ToString()))
             {
                 //3桁でフォーマット
-                if (decimal.TryParse(_dtCate.Rows[index]["V0700"].ToString(), out DecV))
+                if (decimal.TryParse(_dtCate.Rows[index]["V0700"].ToString(), out dNum))
                 {
-                    _dtPaper.Rows[pageNo]["V0700TXT_" + (paperPos % 3)] = string.Format("{0:#,0}", DecV);
+                    _dtPaper.Rows[pageNo]["V0700TXT_" + (paperPos % 3)] = string.Format("{0:#,0}", dNum);
                 }
                 else
                 {
@@ -62,9 +62,9 @@ namespace SyogenAp.SyogenApForm.Base
             if (_dtCate.Columns.Contains("V0730") && !string.IsNullOrEmpty(_dtCate.Rows[index]["V0730"].ToString()))
             {
                 //3桁でフォーマット
-                if (decimal.TryParse(_dtCate.Rows[index]["V0730"].ToString(), out DecV))
+                if (decimal.TryParse(_dtCate.Rows[index]["V0730"].ToString(), out dNum))
                 {
-                    _dtPaper.Rows[pageNo]["V0730TXT_" + (paperPos % 3)] = string.Format("{0:#,0}", DecV);
+                    _dtPaper.Rows[pageNo]["V0730TXT_" + (paperPos % 3)] = string.Format("{0:#,0}", dNum);
                 }
                 else
                 {
@@ -85,15 +85,15 @@ namespace SyogenAp.SyogenApForm.Base
         /// </summary>
         private void SetSyaryoKyoyo(int pageNo, int index, int paperPos)
         {
-            decimal DecV = 0;
+            decimal dNum = 0;
 
             //車両重量（車両重量（kg））
             if (_dtCate.Columns.Contains("V1250") && !string.IsNullOrEmpty(_dtCate.Rows[index]["V1250"].ToString()))
             {
                 //3桁でフォーマット
-                if (decimal.TryParse(_dtCate.Rows[index]["V1250"].ToString(), out DecV))
+                if (decimal.TryParse(_dtCate.Rows[index]["V1250"].ToString(), out dNum))
                 {
-                    _dtPaper.Rows[pageNo]["V1250TXT_" + (paperPos % 3)] = string.Format("{0:#,0}", DecV);
+                    _dtPaper.Rows[pageNo]["V1250TXT_" + (paperPos % 3)] = string.Format("{0:#,0}", dNum);
                 }
                 else
                 {
@@ -108,9 +108,9 @@ namespace SyogenAp.SyogenApForm.Base
             if (_dtCate.Columns.Contains("V1260") && !string.IsNullOrEmpty(_dtCate.Rows[index]["V1260"].ToString()))
             {
                 //3桁でフォーマット
-                if (decimal.TryParse(_dtCate.Rows[index]["V1260"].ToString(), out DecV))
+                if (decimal.TryParse(_dtCate.Rows[index]["V1260"].ToString(), out dNum))
                 {
-                    _dtPaper.Rows[pageNo]["V1260TXT_" + (paperPos % 3)] = string.Format("{0:#,0}", DecV);
+                    _dtPaper.Rows[pageNo]["V1260TXT_" + (paperPos % 3)] = string.Format("{0:#,0}", dNum);
                 }
                 else
                 {
@@ -125,9 +125,9 @@ namespace SyogenAp.SyogenApForm.Base
             if (_dtCate.Columns.Contains("V1270") && !string.IsNullOrEmpty(_dtCate.Rows[index]["V1270"].ToString()))
             {
                 //3桁でフォーマット
-                if (decimal.TryParse(_dtCate.Rows[index]["V1270"].ToString(), out DecV))
+                if (decimal.TryParse(_dtCate.Rows[index]["V1270"].ToString(), out dNum))
                 {
-                    _dtPaper.Rows[pageNo]["V1270TXT_" + (paperPos % 3)] = string.Format("{0:#,0}", DecV);
+                    _dtPaper.Rows[pageNo]["V1270TXT_" + (paperPos % 3)] = string.Format("{0:#,0}", dNum);
                 }
                 else
                 {
@@ -142,9 +142,9 @@ namespace SyogenAp.SyogenApForm.Base
             if (_dtCate.Columns.Contains("V1280") && !string.IsNullOrEmpty(_dtCate.Rows[index]["V1280"].ToString()))
             {
                 //3桁でフォーマット
-                if (decimal.TryParse(_dtCate.Rows[index]["V1280"].ToString(), out DecV))
+                if (decimal.TryParse(_dtCate.Rows[index]["V1280"].ToString(), out dNum))
                 {
-                    _dtPaper.Rows[pageNo]["V1280TXT_" + (paperPos % 3)] = string.Format("{0:#,0}", DecV);
+                    _dtPaper.Rows[pageNo]["V1280TXT_" + (paperPos % 3)] = string.Format("{0:#,0}", dNum);
                 }
                 else
                 {
@@ -159,9 +159,9 @@ namespace SyogenAp.SyogenApForm.Base
             if (_dtCate.Columns.Contains("V1290") && !string.IsNullOrEmpty(_dtCate.Rows[index]["V1290"].ToString()))
             {
                 //3桁でフォーマット
-                if (decimal.TryParse(_dtCate.Rows[index]["V1290"].ToString(), out DecV))
+                if (decimal.TryParse(_dtCate.Rows[index]["V1290"].ToString(), out dNum))
                 {
-                    _dtPaper.Rows[pageNo]["V1290TXT_" + (paperPos % 3)] = string.Format("{0:#,0}", DecV);
+                    _dtPaper.Rows[pageNo]["V1290TXT_" + (paperPos % 3)] = string.Format("{0:#,0}", dNum);
                 }
                 else
                 {
@@ -268,7 +268,7 @@ namespace SyogenAp.SyogenApForm.Base
         private void SetSaikoSyutsuryoku(int pageNo, int index, int paperPos)
         {
             StringBuilder sb = new StringBuilder();
-            decimal DecV = 0;
+            decimal dNum = 0;
 
             //最高出力（ｋＷ／rpm）
             if (_dtCate.Columns.Contains("V0850") && !string.IsNullOrEmpty(_dtCate.Rows[index]["V0850"].ToString()))
@@ -280,9 +280,9 @@ namespace SyogenAp.SyogenApForm.Base
 
                 if (_dtCate.Columns.Contains("V0860") && !string.IsNullOrEmpty(_dtCate.Rows[index]["V0860"].ToString()))
                 {
-                    if (decimal.TryParse(_dtCate.Rows[index]["V0860"].ToString(), out DecV))
+                    if (decimal.TryParse(_dtCate.Rows[index]["V0860"].ToString(), out dNum))
                     {
-                        sb.Append(string.Format("{0:#,0}", DecV));
+                        sb.Append(string.Format("{0:#,0}", dNum));
                     }
                     else
                     {
@@ -294,9 +294,9 @@ namespace SyogenAp.SyogenApForm.Base
                     // The '-' joins a range start and end. If V0860 is missing it follows the
                     // slash directly, e.g. "100/-3,000".
                     sb.Append("-");
-                    if (decimal.TryParse(_dtCate.Rows[index]["V0870"].ToString(), out DecV))
+                    if (decimal.TryParse(_dtCate.Rows[index]["V0870"].ToString(), out dNum))
                     {
-                        sb.Append(string.Format("{0:#,0}", DecV));
+                        sb.Append(string.Format("{0:#,0}", dNum));
                     }
                     else
                     {
@@ -326,7 +326,7 @@ namespace SyogenAp.SyogenApForm.Base
         private void SetSaidaiTorque(int pageNo, int index, int paperPos)
         {
             StringBuilder sb = new StringBuilder();
-            decimal DecV = 0;
+            decimal dNum = 0;
 
             //最大トルク
             if (_dtCate.Columns.Contains("V0890") && !string.IsNullOrEmpty(_dtCate.Rows[index]["V0890"].ToString()))
@@ -338,9 +338,9 @@ namespace SyogenAp.SyogenApForm.Base
 
                 if (_dtCate.Columns.Contains("V0900") && !string.IsNullOrEmpty(_dtCate.Rows[index]["V0900"].ToString()))
                 {
-                    if (decimal.TryParse(_dtCate.Rows[index]["V0900"].ToString(), out DecV))
+                    if (decimal.TryParse(_dtCate.Rows[index]["V0900"].ToString(), out dNum))
                     {
-                        sb.Append(string.Format("{0:#,0}", DecV));
+                        sb.Append(string.Format("{0:#,0}", dNum));
                     }
                     else
                     {
@@ -350,9 +350,9 @@ namespace SyogenAp.SyogenApForm.Base
                 if (_dtCate.Columns.Contains("V0910") && !string.IsNullOrEmpty(_dtCate.Rows[index]["V0910"].ToString()))
                 {
                     sb.Append("-");
-                    if (decimal.TryParse(_dtCate.Rows[index]["V0910"].ToString(), out DecV))
+                    if (decimal.TryParse(_dtCate.Rows[index]["V0910"].ToString(), out dNum))
                     {
-                        sb.Append(string.Format("{0:#,0}", DecV));
+                        sb.Append(string.Format("{0:#,0}", dNum));
                     }
                     else
                     {
@@ -380,7 +380,7 @@ namespace SyogenAp.SyogenApForm.Base
         /// </summary>
         private void SetSoonKisei(int pageNo, int index, int paperPos)
         {
-            decimal DecV = 0;
+            decimal dNum = 0;
 
             if (_dtCate.Columns.Contains("V0930") && !string.IsNullOrEmpty(_dtCate.Rows[index]["V0930"].ToString()))
             {
@@ -412,18 +412,18 @@ namespace SyogenAp.SyogenApForm.Base
                 if (_dtCate.Rows[index]["V0950"].ToString().IndexOf("#") >= 0)
                 {
                     string[] v0950Parts = _dtCate.Rows[index]["V0950"].ToString().Split('#');
-                    if (decimal.TryParse(v0950Parts[0], out DecV))
+                    if (decimal.TryParse(v0950Parts[0], out dNum))
                     {
-                        _dtPaper.Rows[pageNo]["V0940TXT_" + (paperPos % 3)] = _dtCate.Rows[index]["V0940"].ToString() + "/" + string.Format("{0:#,0}", DecV);
+                        _dtPaper.Rows[pageNo]["V0940TXT_" + (paperPos % 3)] = _dtCate.Rows[index]["V0940"].ToString() + "/" + string.Format("{0:#,0}", dNum);
                     }
                     else
                     {
                         _dtPaper.Rows[pageNo]["V0940TXT_" + (paperPos % 3)] = _dtCate.Rows[index]["V0940"].ToString() + "/" + v0950Parts[0];
                     }
                 }
-                else if (decimal.TryParse(_dtCate.Rows[index]["V0950"].ToString(), out DecV))
+                else if (decimal.TryParse(_dtCate.Rows[index]["V0950"].ToString(), out dNum))
                 {
-                    _dtPaper.Rows[pageNo]["V0940TXT_" + (paperPos % 3)] = _dtCate.Rows[index]["V0940"].ToString() + "/" + string.Format("{0:#,0}", DecV);
+                    _dtPaper.Rows[pageNo]["V0940TXT_" + (paperPos % 3)] = _dtCate.Rows[index]["V0940"].ToString() + "/" + string.Format("{0:#,0}", dNum);
                 }
                 else
                 {
@@ -448,17 +448,17 @@ namespace SyogenAp.SyogenApForm.Base
                     {
                         string[] v0950Parts = _dtCate.Rows[index]["V0950"].ToString().Split('#');
                         tmpV0950 = v0950Parts[0];
-                        if (decimal.TryParse(v0950Parts[0], out DecV))
+                        if (decimal.TryParse(v0950Parts[0], out dNum))
                         {
-                            tmpV0950 = string.Format("{0:#,0}", DecV);
+                            tmpV0950 = string.Format("{0:#,0}", dNum);
                         }
                     }
                     else
                     {
                         tmpV0950 = _dtCate.Rows[index]["V0950"].ToString();
-                        if (decimal.TryParse(_dtCate.Rows[index]["V0950"].ToString(), out DecV))
+                        if (decimal.TryParse(_dtCate.Rows[index]["V0950"].ToString(), out dNum))
                         {
-                            tmpV0950 = string.Format("{0:#,0}", DecV);
+                            tmpV0950 = string.Format("{0:#,0}", dNum);
                         }
                     }
                 }
