@@ -1416,7 +1416,7 @@ namespace SyogenAp.SyogenApForm.Base
                     }
                 }
 
-                // All names keep four digits with leading zeros, so the tenth name after V0910 is
+                // All names keep four digits with leading zeros, so the name after V0997 is
                 // V1000, and the first is V0010, not V10. A name built from a number must pad the
                 // same way, for example 10 gives "V0010" and 995 gives "V0995".
                 if (_dtCate.Columns.Contains("V1000"))
