@@ -122,20 +122,20 @@ namespace CoReportsView
         /// </summary>
         private void Init()
         {
-            IConnectionPoint a = null;
+            IConnectionPoint connectionPoint = null;
             // FindConnectionPoint fills the out argument with the connection point for this
             // interface identifier. The sink helpers handed to Advise must implement that same
             // interface, or the control cannot call them.
             Guid riid = new Guid(new byte[] { 0xd5, 0x53, 0x15, 0x55, 0xea, 0xda, 0xd3, 0x11, 190, 0x3f, 0, 0x90, 0xfe, 1, 0x43, 130 });
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out a);
-            this.m_ConnectionPoint = a;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
+            this.m_ConnectionPoint = connectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
         }
         
         public void add_Printing(ICrViewEvents_PrintingEventHandler a)
         {
-            ICrViewEvents_SinkHelper o;
-            int num;
+            ICrViewEvents_SinkHelper helper;
+            int cookie;
             bool lockTaken = false;
             try
             {
@@ -149,17 +149,17 @@ namespace CoReportsView
                 {
                     this.Init();
                 }
-                o = new ICrViewEvents_SinkHelper();
-                num = 0;
+                helper = new ICrViewEvents_SinkHelper();
+                cookie = 0;
                 // Advise can throw. Because the cookie, delegate and list entry are set only after
                 // it returns, a failed subscription leaves nothing in the helper list.
-                this.m_ConnectionPoint.Advise(o, out num);
+                this.m_ConnectionPoint.Advise(helper, out cookie);
                 // The cookie is the only handle for later detaching this sink. Unadvise in the
                 // matching remove method passes it back, so it must be stored before the helper is
                 // added to the list.
-                o.m_dwCookie = num;
-                o.m_PrintingDelegate = a;
-                this.m_aEventSinkHelpers.Add(o);
+                helper.m_dwCookie = cookie;
+                helper.m_PrintingDelegate = a;
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -222,8 +222,8 @@ namespace CoReportsView
         
         public void add_DownLoaded(ICrViewEvents_DownLoadedEventHandler a)
         {
-            ICrViewEvents_SinkHelper o;
-            int num;
+            ICrViewEvents_SinkHelper helper;
+            int cookie;
             bool lockTaken = false;
             try
             {
@@ -232,12 +232,12 @@ namespace CoReportsView
                 {
                     this.Init();
                 }
-                o = new ICrViewEvents_SinkHelper();
-                num = 0;
-                this.m_ConnectionPoint.Advise(o, out num);
-                o.m_dwCookie = num;
-                o.m_DownLoadedDelegate = a;
-                this.m_aEventSinkHelpers.Add(o);
+                helper = new ICrViewEvents_SinkHelper();
+                cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_DownLoadedDelegate = a;
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -286,8 +286,8 @@ namespace CoReportsView
         
         public void add_ReadyStateChange(ICrViewEvents_ReadyStateChangeEventHandler a)
         {
-            ICrViewEvents_SinkHelper o;
-            int num;
+            ICrViewEvents_SinkHelper helper;
+            int cookie;
             bool lockTaken = false;
             try
             {
@@ -296,12 +296,12 @@ namespace CoReportsView
                 {
                     this.Init();
                 }
-                o = new ICrViewEvents_SinkHelper();
-                num = 0;
-                this.m_ConnectionPoint.Advise(o, out num);
-                o.m_dwCookie = num;
-                o.m_ReadyStateChangeDelegate = a;
-                this.m_aEventSinkHelpers.Add(o);
+                helper = new ICrViewEvents_SinkHelper();
+                cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_ReadyStateChangeDelegate = a;
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -350,8 +350,8 @@ namespace CoReportsView
         
         public void add_PageChanged(ICrViewEvents_PageChangedEventHandler a)
         {
-            ICrViewEvents_SinkHelper o;
-            int num;
+            ICrViewEvents_SinkHelper helper;
+            int cookie;
             bool lockTaken = false;
             try
             {
@@ -360,12 +360,12 @@ namespace CoReportsView
                 {
                     this.Init();
                 }
-                o = new ICrViewEvents_SinkHelper();
-                num = 0;
-                this.m_ConnectionPoint.Advise(o, out num);
-                o.m_dwCookie = num;
-                o.m_PageChangedDelegate = a;
-                this.m_aEventSinkHelpers.Add(o);
+                helper = new ICrViewEvents_SinkHelper();
+                cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_PageChangedDelegate = a;
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
