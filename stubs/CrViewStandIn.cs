@@ -1,4 +1,4 @@
-// A plain stand-in for the outside report viewer control (001/003 wrap it as CrViewClass and
+// A plain stand-in for the outside report viewer control (wrapped as CrViewClass and
 // AxCrView). It does not draw, print or show dialogs: it opens a document file, counts its pages,
 // moves between them and raises the control's events, to ordinary event handlers and to sinks
 // advised on its ICrViewEvents connection point. A document is a text file in which every line
