@@ -25,7 +25,7 @@ internal static class Program
 
             Console.WriteLine("OpenDocument -> " + (corViewErrors)viewer.OpenDocument(args[0]));
             int result;
-            while ((result = viewer.NextPage()) == 0)
+            while ((result = viewer.NextPage()) == (int)corViewErrors.corViewNoError)
             {
             }
             Console.WriteLine("NextPage -> " + (corViewErrors)result);
