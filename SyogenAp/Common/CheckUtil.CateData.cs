@@ -106,8 +106,8 @@ namespace SyogenAp.Common
                     // ①-4 型式
                     } else if (dtTarget.Columns[i].ColumnName.Equals("V0040")) {
                         // 入力されていて(必須ではない)、全角20桁以内でない場合NGとする
-                        if (!String.IsNullOrEmpty(dtTarget.Rows[j][i].ToString()) && (!isZenkaku(dtTarget.Rows[j][i].ToString()) || dtTarget.Rows[j][i].ToString().Length > 20)) {
-                            // Blank is allowed; otherwise isZenkaku must hold and the length must
+                        if (!String.IsNullOrEmpty(dtTarget.Rows[j][i].ToString()) && (!IsZenkaku(dtTarget.Rows[j][i].ToString()) || dtTarget.Rows[j][i].ToString().Length > 20)) {
+                            // Blank is allowed; otherwise IsZenkaku must hold and the length must
                             // be at most 20 characters.
                             DataRow dr = dtResult.NewRow();
                             dr["ngTarget"] = "V0040";
@@ -551,9 +551,9 @@ namespace SyogenAp.Common
 
                     } else if (dtTarget.Columns[i].ColumnName.Equals("V0250")) {
                         // 入力されていて(必須ではない)、全角14桁以内でない場合NGとする
-                        if (!String.IsNullOrEmpty(dtTarget.Rows[j][i].ToString()) && (!isZenkaku(dtTarget.Rows[j][i].ToString()) || dtTarget.Rows[j][i].ToString().Length > 14)) {
+                        if (!String.IsNullOrEmpty(dtTarget.Rows[j][i].ToString()) && (!IsZenkaku(dtTarget.Rows[j][i].ToString()) || dtTarget.Rows[j][i].ToString().Length > 14)) {
                             // Not part of the 250-byte group: the limit here is 14 characters
-                            // checked with isZenkaku, not LenB bytes.
+                            // checked with IsZenkaku, not LenB bytes.
                             DataRow dr = dtResult.NewRow();
                             dr["ngTarget"] = "V0250";
                             dr["ngReason"] = "全角14桁以内で入力してください。";
@@ -585,7 +585,7 @@ namespace SyogenAp.Common
                                 dr["ngReason"] = "適否が「否」の場合に入力してください。";
                                 dtResult.Rows.Add(dr);
 
-                            } else if (!isZenkaku(dtTarget.Rows[j][i].ToString()) || dtTarget.Rows[j][i].ToString().Length > 25) {
+                            } else if (!IsZenkaku(dtTarget.Rows[j][i].ToString()) || dtTarget.Rows[j][i].ToString().Length > 25) {
                                 DataRow dr = dtResult.NewRow();
                                 dr["ngTarget"] = "V0270";
                                 dr["ngReason"] = "全角25桁以内で入力してください。";
@@ -650,7 +650,7 @@ namespace SyogenAp.Common
                         // ①-12 外径規制記号
                     } else if (dtTarget.Columns[i].ColumnName.Equals("V0310")) {
                         // 入力されていて(必須ではない)、全角30桁以内でない場合NGとする
-                        if (!String.IsNullOrEmpty(dtTarget.Rows[j][i].ToString()) && (!isZenkaku(dtTarget.Rows[j][i].ToString()) || dtTarget.Rows[j][i].ToString().Length > 30)) {
+                        if (!String.IsNullOrEmpty(dtTarget.Rows[j][i].ToString()) && (!IsZenkaku(dtTarget.Rows[j][i].ToString()) || dtTarget.Rows[j][i].ToString().Length > 30)) {
                             DataRow dr = dtResult.NewRow();
                             dr["ngTarget"] = "V0310";
                             dr["ngReason"] = "全角30桁以内で入力してください。";
@@ -659,7 +659,7 @@ namespace SyogenAp.Common
                         // ①-13 リム径
                     } else if (dtTarget.Columns[i].ColumnName.Equals("V0320")) {
                         // 入力されていて(必須ではない)、全角20桁以内でない場合NGとする
-                        if (!String.IsNullOrEmpty(dtTarget.Rows[j][i].ToString()) && (!isZenkaku(dtTarget.Rows[j][i].ToString()) || dtTarget.Rows[j][i].ToString().Length > 20)) {
+                        if (!String.IsNullOrEmpty(dtTarget.Rows[j][i].ToString()) && (!IsZenkaku(dtTarget.Rows[j][i].ToString()) || dtTarget.Rows[j][i].ToString().Length > 20)) {
                             DataRow dr = dtResult.NewRow();
                             dr["ngTarget"] = "V0320";
                             dr["ngReason"] = "全角20桁以内で入力してください。";
@@ -668,7 +668,7 @@ namespace SyogenAp.Common
                         // ①-14 リム幅、オフセット
                     } else if (dtTarget.Columns[i].ColumnName.Equals("V0330")) {
                         // 入力されていて(必須ではない)、全角12桁以内でない場合NGとする
-                        if (!String.IsNullOrEmpty(dtTarget.Rows[j][i].ToString()) && (!isZenkaku(dtTarget.Rows[j][i].ToString()) || dtTarget.Rows[j][i].ToString().Length > 12)) {
+                        if (!String.IsNullOrEmpty(dtTarget.Rows[j][i].ToString()) && (!IsZenkaku(dtTarget.Rows[j][i].ToString()) || dtTarget.Rows[j][i].ToString().Length > 12)) {
                             DataRow dr = dtResult.NewRow();
                             dr["ngTarget"] = "V0330";
                             dr["ngReason"] = "全角12桁以内で入力してください。";
@@ -686,8 +686,8 @@ namespace SyogenAp.Common
                         // ①-16 ＡＣまたは発電機
                     } else if (dtTarget.Columns[i].ColumnName.Equals("V0350")) {
                         // 入力されていて(必須ではない)、半角24桁以内でない場合NGとする
-                        if (!String.IsNullOrEmpty(dtTarget.Rows[j][i].ToString()) && (!isHankaku(dtTarget.Rows[j][i].ToString()) || dtTarget.Rows[j][i].ToString().Length > 24)) {
-                            // isHankaku decides the character class; the limit is 24 characters.
+                        if (!String.IsNullOrEmpty(dtTarget.Rows[j][i].ToString()) && (!IsHankaku(dtTarget.Rows[j][i].ToString()) || dtTarget.Rows[j][i].ToString().Length > 24)) {
+                            // IsHankaku decides the character class; the limit is 24 characters.
                             DataRow dr = dtResult.NewRow();
                             dr["ngTarget"] = "V0350";
                             dr["ngReason"] = "半角24桁以内で入力してください。";
@@ -2217,7 +2217,7 @@ namespace SyogenAp.Common
                         // ①-66 UN-R55対応の有無
                     } else if (dtTarget.Columns[i].ColumnName.Equals("V0840")) {
                         // 入力されていて(必須ではない)、全角14桁以内でない場合NGとする
-                        if (!String.IsNullOrEmpty(dtTarget.Rows[j][i].ToString()) && (!isZenkaku(dtTarget.Rows[j][i].ToString()) || dtTarget.Rows[j][i].ToString().Length > 14)) {
+                        if (!String.IsNullOrEmpty(dtTarget.Rows[j][i].ToString()) && (!IsZenkaku(dtTarget.Rows[j][i].ToString()) || dtTarget.Rows[j][i].ToString().Length > 14)) {
                             DataRow dr = dtResult.NewRow();
                             dr["ngTarget"] = "V0840";
                             dr["ngReason"] = "全角14桁以内で入力してください。";
@@ -2311,7 +2311,7 @@ namespace SyogenAp.Common
                     } else if (dtTarget.Columns[i].ColumnName.Equals("V0880")) {
                         // ①-72 装置記号
                         // 入力されていて(必須ではない)、全角3桁以内でない場合NGとする
-                        if (!String.IsNullOrEmpty(dtTarget.Rows[j][i].ToString()) && (!isZenkaku(dtTarget.Rows[j][i].ToString()) || dtTarget.Rows[j][i].ToString().Length > 3)) {
+                        if (!String.IsNullOrEmpty(dtTarget.Rows[j][i].ToString()) && (!IsZenkaku(dtTarget.Rows[j][i].ToString()) || dtTarget.Rows[j][i].ToString().Length > 3)) {
                             DataRow dr = dtResult.NewRow();
                             dr["ngTarget"] = "V0880";
                             dr["ngReason"] = "全角3桁以内で入力してください。";
@@ -2405,7 +2405,7 @@ namespace SyogenAp.Common
                     } else if (dtTarget.Columns[i].ColumnName.Equals("V0920")) {
                         // ①-76 ＣＯ２及び燃料消費率試験に用いた測定機器
                         // 入力されていて(必須ではない)、全角3桁以内でない場合NGとする
-                        if (!String.IsNullOrEmpty(dtTarget.Rows[j][i].ToString()) && (!isZenkaku(dtTarget.Rows[j][i].ToString()) || dtTarget.Rows[j][i].ToString().Length > 3)) {
+                        if (!String.IsNullOrEmpty(dtTarget.Rows[j][i].ToString()) && (!IsZenkaku(dtTarget.Rows[j][i].ToString()) || dtTarget.Rows[j][i].ToString().Length > 3)) {
                             DataRow dr = dtResult.NewRow();
                             dr["ngTarget"] = "V0920";
                             dr["ngReason"] = "全角3桁以内で入力してください。";
@@ -2752,7 +2752,7 @@ namespace SyogenAp.Common
                         // ①-86 連絡事項
                     } else if (dtTarget.Columns[i].ColumnName.Equals("V1000")) {
                         // 入力されていて(必須ではない)、全角120桁以内でない場合NGとする
-                        if (!String.IsNullOrEmpty(dtTarget.Rows[j][i].ToString()) && (!isZenkaku(dtTarget.Rows[j][i].ToString()) || dtTarget.Rows[j][i].ToString().Length > 120)) {
+                        if (!String.IsNullOrEmpty(dtTarget.Rows[j][i].ToString()) && (!IsZenkaku(dtTarget.Rows[j][i].ToString()) || dtTarget.Rows[j][i].ToString().Length > 120)) {
                             DataRow dr = dtResult.NewRow();
                             dr["ngTarget"] = "V1000";
                             dr["ngReason"] = "全角120桁以内で入力してください。";
@@ -2761,7 +2761,7 @@ namespace SyogenAp.Common
                         // ①-87 連絡事項（図面）
                     } else if (dtTarget.Columns[i].ColumnName.Equals("V1010")) {
                         // 入力されていて(必須ではない)、全角120桁以内でない場合NGとする
-                        if (!String.IsNullOrEmpty(dtTarget.Rows[j][i].ToString()) && (!isZenkaku(dtTarget.Rows[j][i].ToString()) || dtTarget.Rows[j][i].ToString().Length > 120)) {
+                        if (!String.IsNullOrEmpty(dtTarget.Rows[j][i].ToString()) && (!IsZenkaku(dtTarget.Rows[j][i].ToString()) || dtTarget.Rows[j][i].ToString().Length > 120)) {
                             DataRow dr = dtResult.NewRow();
                             dr["ngTarget"] = "V1010";
                             dr["ngReason"] = "全角120桁以内で入力してください。";
@@ -2770,7 +2770,7 @@ namespace SyogenAp.Common
                         // ①-88 排気量が変わる場合の表示の要否
                     } else if (dtTarget.Columns[i].ColumnName.Equals("V1020")) {
                         // 入力されていて(必須ではない)、全角40桁以内でない場合NGとする
-                        if (!String.IsNullOrEmpty(dtTarget.Rows[j][i].ToString()) && (!isZenkaku(dtTarget.Rows[j][i].ToString()) || dtTarget.Rows[j][i].ToString().Length > 40)) {
+                        if (!String.IsNullOrEmpty(dtTarget.Rows[j][i].ToString()) && (!IsZenkaku(dtTarget.Rows[j][i].ToString()) || dtTarget.Rows[j][i].ToString().Length > 40)) {
                             DataRow dr = dtResult.NewRow();
                             dr["ngTarget"] = "V1020";
                             dr["ngReason"] = "全角40桁以内で入力してください。";
@@ -2779,7 +2779,7 @@ namespace SyogenAp.Common
                         // ①-89 排ガス原動機型式
                     } else if (dtTarget.Columns[i].ColumnName.Equals("V1030")) {
                         // 入力されていて(必須ではない)、半角30桁以内でない場合NGとする
-                        if (!String.IsNullOrEmpty(dtTarget.Rows[j][i].ToString()) && (!isHankaku(dtTarget.Rows[j][i].ToString()) || dtTarget.Rows[j][i].ToString().Length > 30)) {
+                        if (!String.IsNullOrEmpty(dtTarget.Rows[j][i].ToString()) && (!IsHankaku(dtTarget.Rows[j][i].ToString()) || dtTarget.Rows[j][i].ToString().Length > 30)) {
                             DataRow dr = dtResult.NewRow();
                             dr["ngTarget"] = "V1030";
                             dr["ngReason"] = "半角30桁以内で入力してください。";
@@ -3461,7 +3461,7 @@ namespace SyogenAp.Common
                         // ①-119 ＣＯ２燃料消費率試験方法
                     } else if (dtTarget.Columns[i].ColumnName.Equals("V1310")) {
                         // 入力されていて(必須ではない)、全角40桁以内でない場合NGとする
-                        if (!String.IsNullOrEmpty(dtTarget.Rows[j][i].ToString()) && (!isZenkaku(dtTarget.Rows[j][i].ToString()) || dtTarget.Rows[j][i].ToString().Length > 40)) {
+                        if (!String.IsNullOrEmpty(dtTarget.Rows[j][i].ToString()) && (!IsZenkaku(dtTarget.Rows[j][i].ToString()) || dtTarget.Rows[j][i].ToString().Length > 40)) {
                             DataRow dr = dtResult.NewRow();
                             dr["ngTarget"] = "V1310";
                             dr["ngReason"] = "全角40桁以内で入力してください。";

@@ -142,7 +142,7 @@ namespace SyogenAp.Common
                         if (dtTarget.Columns[j].ColumnName.Equals("RM030"))
                         {
                             // 全角,40桁まで
-                            if (!string.IsNullOrEmpty(dtTarget.Rows[i][j].ToString()) && (!isZenkaku(dtTarget.Rows[i][j].ToString()) || dtTarget.Rows[i][j].ToString().Length > 40))
+                            if (!string.IsNullOrEmpty(dtTarget.Rows[i][j].ToString()) && (!IsZenkaku(dtTarget.Rows[i][j].ToString()) || dtTarget.Rows[i][j].ToString().Length > 40))
                             {
                                 System.Data.DataRow dr = dpReturn.NewRow();
                                 dr["ngTarget"] = "RM030";
@@ -155,7 +155,7 @@ namespace SyogenAp.Common
                         if (dtTarget.Columns[j].ColumnName.Equals("M0010"))
                         {
                             // 全角,40桁まで
-                            if (!string.IsNullOrEmpty(dtTarget.Rows[i][j].ToString()) && (!isZenkaku(dtTarget.Rows[i][j].ToString()) || dtTarget.Rows[i][j].ToString().Length > 40))
+                            if (!string.IsNullOrEmpty(dtTarget.Rows[i][j].ToString()) && (!IsZenkaku(dtTarget.Rows[i][j].ToString()) || dtTarget.Rows[i][j].ToString().Length > 40))
                             {
                                 System.Data.DataRow dr = dpReturn.NewRow();
                                 dr["ngTarget"] = "M0010";
@@ -194,7 +194,7 @@ namespace SyogenAp.Common
                         if (dtTarget.Columns[j].ColumnName.Equals("M0040"))
                         {
                             // 型式式別入力必須項目,全角,45桁まで
-                            if (!string.IsNullOrEmpty(dtTarget.Rows[i][j].ToString()) && (!isZenkaku(dtTarget.Rows[i][j].ToString()) || dtTarget.Rows[i][j].ToString().Length > 45))
+                            if (!string.IsNullOrEmpty(dtTarget.Rows[i][j].ToString()) && (!IsZenkaku(dtTarget.Rows[i][j].ToString()) || dtTarget.Rows[i][j].ToString().Length > 45))
                             {
                                 System.Data.DataRow dr = dpReturn.NewRow();
                                 dr["ngTarget"] = "M0040";
@@ -207,7 +207,7 @@ namespace SyogenAp.Common
                         if (dtTarget.Columns[j].ColumnName.Equals("M0050"))
                         {
                             // 型式式別入力必須項目,半角英数字・*,18桁まで
-                            if (!string.IsNullOrEmpty(dtTarget.Rows[i][j].ToString()) && (!CheckAstariskAlphameric(dtTarget.Rows[i][j].ToString()) || dtTarget.Rows[i][j].ToString().Length > 18))
+                            if (!string.IsNullOrEmpty(dtTarget.Rows[i][j].ToString()) && (!CheckAsteriskAlphameric(dtTarget.Rows[i][j].ToString()) || dtTarget.Rows[i][j].ToString().Length > 18))
                             {
                                 System.Data.DataRow dr = dpReturn.NewRow();
                                 dr["ngTarget"] = "M0050";
@@ -220,7 +220,7 @@ namespace SyogenAp.Common
                         if (dtTarget.Columns[j].ColumnName.Equals("M0060"))
                         {
                             // 全角,40桁まで
-                            if (!string.IsNullOrEmpty(dtTarget.Rows[i][j].ToString()) && (!isZenkaku(dtTarget.Rows[i][j].ToString()) || dtTarget.Rows[i][j].ToString().Length > 40))
+                            if (!string.IsNullOrEmpty(dtTarget.Rows[i][j].ToString()) && (!IsZenkaku(dtTarget.Rows[i][j].ToString()) || dtTarget.Rows[i][j].ToString().Length > 40))
                             {
                                 System.Data.DataRow dr = dpReturn.NewRow();
                                 dr["ngTarget"] = "M0060";
@@ -233,7 +233,7 @@ namespace SyogenAp.Common
                         if (dtTarget.Columns[j].ColumnName.Equals("M0070"))
                         {
                             // 全角,40桁まで
-                            if (!string.IsNullOrEmpty(dtTarget.Rows[i][j].ToString()) && (!isZenkaku(dtTarget.Rows[i][j].ToString()) || dtTarget.Rows[i][j].ToString().Length > 40))
+                            if (!string.IsNullOrEmpty(dtTarget.Rows[i][j].ToString()) && (!IsZenkaku(dtTarget.Rows[i][j].ToString()) || dtTarget.Rows[i][j].ToString().Length > 40))
                             {
                                 System.Data.DataRow dr = dpReturn.NewRow();
                                 dr["ngTarget"] = "M0070";
@@ -246,7 +246,7 @@ namespace SyogenAp.Common
                         if (dtTarget.Columns[j].ColumnName.Equals("M0080"))
                         {
                             // 全角,15桁まで
-                            if (!string.IsNullOrEmpty(dtTarget.Rows[i][j].ToString()) && (!isZenkaku(dtTarget.Rows[i][j].ToString()) || dtTarget.Rows[i][j].ToString().Length > 15))
+                            if (!string.IsNullOrEmpty(dtTarget.Rows[i][j].ToString()) && (!IsZenkaku(dtTarget.Rows[i][j].ToString()) || dtTarget.Rows[i][j].ToString().Length > 15))
                             {
                                 System.Data.DataRow dr = dpReturn.NewRow();
                                 dr["ngTarget"] = "M0080";
@@ -394,7 +394,7 @@ namespace SyogenAp.Common
                         // M0140:車名計画値
                         if (dtTarget.Columns[j].ColumnName.Equals("M0140"))
                         {
-                            if (!string.IsNullOrEmpty(dtTarget.Rows[i][j].ToString()) && (!isZenkaku(dtTarget.Rows[i][j].ToString()) || dtTarget.Rows[i][j].ToString().Length > 40))
+                            if (!string.IsNullOrEmpty(dtTarget.Rows[i][j].ToString()) && (!IsZenkaku(dtTarget.Rows[i][j].ToString()) || dtTarget.Rows[i][j].ToString().Length > 40))
                             {
                                 System.Data.DataRow dr = dpReturn.NewRow();
                                 dr["ngTarget"] = "M0140";
@@ -420,7 +420,7 @@ namespace SyogenAp.Common
                         if (dtTarget.Columns[j].ColumnName.Equals("M0160"))
                         {
                             // 全角,45桁まで
-                            if (!string.IsNullOrEmpty(dtTarget.Rows[i][j].ToString()) && (!isZenkaku(dtTarget.Rows[i][j].ToString()) || dtTarget.Rows[i][j].ToString().Length > 45))
+                            if (!string.IsNullOrEmpty(dtTarget.Rows[i][j].ToString()) && (!IsZenkaku(dtTarget.Rows[i][j].ToString()) || dtTarget.Rows[i][j].ToString().Length > 45))
                             {
                                 System.Data.DataRow dr = dpReturn.NewRow();
                                 dr["ngTarget"] = "M0160";
@@ -568,7 +568,7 @@ namespace SyogenAp.Common
                         if (dtTarget.Columns[j].ColumnName.Equals("M0220"))
                         {
                             // 全角,5桁まで
-                            if (!string.IsNullOrEmpty(dtTarget.Rows[i][j].ToString()) && (!isZenkaku(dtTarget.Rows[i][j].ToString()) || dtTarget.Rows[i][j].ToString().Length > 5))
+                            if (!string.IsNullOrEmpty(dtTarget.Rows[i][j].ToString()) && (!IsZenkaku(dtTarget.Rows[i][j].ToString()) || dtTarget.Rows[i][j].ToString().Length > 5))
                             {
                                 System.Data.DataRow dr = dpReturn.NewRow();
                                 dr["ngTarget"] = "M0220";
@@ -581,7 +581,7 @@ namespace SyogenAp.Common
                         if (dtTarget.Columns[j].ColumnName.Equals("M0230"))
                         {
                             // 全角,5桁まで
-                            if (!string.IsNullOrEmpty(dtTarget.Rows[i][j].ToString()) && (!isZenkaku(dtTarget.Rows[i][j].ToString()) || dtTarget.Rows[i][j].ToString().Length > 5))
+                            if (!string.IsNullOrEmpty(dtTarget.Rows[i][j].ToString()) && (!IsZenkaku(dtTarget.Rows[i][j].ToString()) || dtTarget.Rows[i][j].ToString().Length > 5))
                             {
                                 System.Data.DataRow dr = dpReturn.NewRow();
                                 dr["ngTarget"] = "M0230";

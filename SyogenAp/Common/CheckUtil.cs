@@ -215,7 +215,7 @@ namespace SyogenAp.Common
         /// <summary>
         /// ＊英数字チェック
         /// </summary>
-        public static bool CheckAstariskAlphameric(String strCheck)
+        public static bool CheckAsteriskAlphameric(String strCheck)
         {
             bool result;
 
@@ -288,7 +288,7 @@ namespace SyogenAp.Common
         /// <summary>
         /// 全角チェック
         /// </summary>
-        public static bool isZenkaku(string str)
+        public static bool IsZenkaku(string str)
         {
             int byteCount = CheckUtil.LenB(str);
 
@@ -300,7 +300,7 @@ namespace SyogenAp.Common
         /// <summary>
         /// 半角チェック
         /// </summary>
-        public static bool isHankaku(string str)
+        public static bool IsHankaku(string str)
         {
             int byteCount = CheckUtil.LenB(str);
 
