@@ -23,9 +23,9 @@ namespace SyogenAp.SyogenApForm.Base
         /// <summary>再描画待ちのアイドルハンドラ</summary>
         private EventHandler idleHandler = null;
 
-        /// <summary>型式情報を画面に設定中</summary>
+        /// <summary>型式情報を画面に設定済み（false の間、変更ハンドラは何もしない）</summary>
         private bool _setTypeData = false;
-        /// <summary>類別情報を画面に設定中</summary>
+        /// <summary>類別情報を画面に設定済み（false の間、変更ハンドラは何もしない）</summary>
         private bool _setCateData = false;
 
         private DataTable _dtPaper;             // 帳票出力項目
