@@ -4,12 +4,12 @@ using System.Windows.Forms;
 namespace SyogenAp.SyogenApForm.Base
 {
     /// <summary>
-    /// フォーム基盤 仕入形態別項目表示対応機能
+    /// フォーム基盤 類別情報の入力項目（V0230～V1050）
     /// </summary>
     public partial class FrmBase : Form
     {
         /// <summary>
-        /// 在庫項目×１
+        /// V0230 変更時
         /// </summary>
         private void tbxV0230_TextChanged(object sender, EventArgs e)
         {
@@ -20,7 +20,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0230.Text))
             {
                 // Any non-empty text, whitespace included, counts as filled. This runs on every
@@ -39,13 +39,13 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0230");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
 
         /// <summary>
-        /// 在庫項目×２
+        /// V0240 変更時
         /// </summary>
         private void tbxV0240_TextChanged(object sender, EventArgs e)
         {
@@ -53,7 +53,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0240.Text))
             {
                 // V0240 must match tbxV0240. Whitespace-only text still counts as filled and adds
@@ -65,12 +65,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0240");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×３
+        /// V0250 変更時
         /// </summary>
         private void tbxV0250_TextChanged(object sender, EventArgs e)
         {
@@ -78,7 +78,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0250.Text))
             {
                 // V0250 must match tbxV0250. Whitespace-only text still counts as filled and adds
@@ -90,12 +90,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0250");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×４
+        /// V0260 変更時
         /// </summary>
         private void tbxV0260_TextChanged(object sender, EventArgs e)
         {
@@ -103,7 +103,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0260.Text))
             {
                 // V0260 must match tbxV0260. Whitespace-only text still counts as filled and adds
@@ -115,12 +115,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0260");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×５
+        /// V0270 変更時
         /// </summary>
         private void tbxV0270_TextChanged(object sender, EventArgs e)
         {
@@ -128,7 +128,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0270.Text))
             {
                 // V0270 must match tbxV0270. Whitespace-only text still counts as filled and adds
@@ -140,12 +140,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0270");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×６
+        /// V0280 変更時
         /// </summary>
         private void tbxV0280_TextChanged(object sender, EventArgs e)
         {
@@ -153,7 +153,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0280.Text))
             {
                 // V0280 must match tbxV0280. Whitespace-only text still counts as filled and adds
@@ -165,12 +165,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0280");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×７
+        /// V0290 変更時
         /// </summary>
         private void tbxV0290_TextChanged(object sender, EventArgs e)
         {
@@ -178,7 +178,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0290.Text))
             {
                 // V0290 must match tbxV0290. Whitespace-only text still counts as filled and adds
@@ -190,12 +190,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0290");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×８
+        /// V0300 変更時
         /// </summary>
         private void tbxV0300_TextChanged(object sender, EventArgs e)
         {
@@ -203,7 +203,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0300.Text))
             {
                 // V0300 must match tbxV0300. Whitespace-only text still counts as filled and adds
@@ -215,12 +215,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0300");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×９
+        /// V0310 変更時
         /// </summary>
         private void tbxV0310_TextChanged(object sender, EventArgs e)
         {
@@ -228,7 +228,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0310.Text))
             {
                 // V0310 must match tbxV0310. Whitespace-only text still counts as filled and adds
@@ -240,12 +240,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0310");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×１０
+        /// V0320 変更時
         /// </summary>
         private void tbxV0320_TextChanged(object sender, EventArgs e)
         {
@@ -253,7 +253,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0320.Text))
             {
                 // V0320 must match tbxV0320. Whitespace-only text still counts as filled and adds
@@ -265,12 +265,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0320");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×１１
+        /// V0330 変更時
         /// </summary>
         private void tbxV0330_TextChanged(object sender, EventArgs e)
         {
@@ -278,7 +278,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0330.Text))
             {
                 // V0330 must match tbxV0330. Whitespace-only text still counts as filled and adds
@@ -290,12 +290,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0330");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×１２
+        /// V0340 変更時
         /// </summary>
         private void tbxV0340_TextChanged(object sender, EventArgs e)
         {
@@ -303,7 +303,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0340.Text))
             {
                 // V0340 must match tbxV0340. Whitespace-only text still counts as filled and adds
@@ -315,12 +315,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0340");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×１３
+        /// V0350 変更時
         /// </summary>
         private void tbxV0350_TextChanged(object sender, EventArgs e)
         {
@@ -328,7 +328,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0350.Text))
             {
                 // V0350 must match tbxV0350. Whitespace-only text still counts as filled and adds
@@ -340,12 +340,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0350");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×１４
+        /// V0360 変更時
         /// </summary>
         private void tbxV0360_TextChanged(object sender, EventArgs e)
         {
@@ -353,7 +353,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0360.Text))
             {
                 // V0360 must match tbxV0360. Whitespace-only text still counts as filled and adds
@@ -365,12 +365,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0360");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×１５
+        /// V0370 変更時
         /// </summary>
         private void tbxV0370_TextChanged(object sender, EventArgs e)
         {
@@ -378,7 +378,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0370.Text))
             {
                 // V0370 must match tbxV0370. Whitespace-only text still counts as filled and adds
@@ -390,12 +390,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0370");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×１６
+        /// V0380 変更時
         /// </summary>
         private void tbxV0380_TextChanged(object sender, EventArgs e)
         {
@@ -403,7 +403,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0380.Text))
             {
                 // V0380 must match tbxV0380. Whitespace-only text still counts as filled and adds
@@ -415,12 +415,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0380");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×１７
+        /// V0390 変更時
         /// </summary>
         private void tbxV0390_TextChanged(object sender, EventArgs e)
         {
@@ -428,7 +428,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0390.Text))
             {
                 // V0390 must match tbxV0390. Whitespace-only text still counts as filled and adds
@@ -440,12 +440,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0390");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×１８
+        /// V0400 変更時
         /// </summary>
         private void tbxV0400_TextChanged(object sender, EventArgs e)
         {
@@ -453,7 +453,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0400.Text))
             {
                 // V0400 must match tbxV0400. Whitespace-only text still counts as filled and adds
@@ -465,12 +465,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0400");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×１９
+        /// V0410 変更時
         /// </summary>
         private void tbxV0410_TextChanged(object sender, EventArgs e)
         {
@@ -478,7 +478,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0410.Text))
             {
                 // V0410 must match tbxV0410. Whitespace-only text still counts as filled and adds
@@ -490,12 +490,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0410");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×２０
+        /// V0420 変更時
         /// </summary>
         private void tbxV0420_TextChanged(object sender, EventArgs e)
         {
@@ -503,7 +503,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0420.Text))
             {
                 // V0420 must match tbxV0420. Whitespace-only text still counts as filled and adds
@@ -515,12 +515,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0420");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×２１
+        /// V0430 変更時
         /// </summary>
         private void tbxV0430_TextChanged(object sender, EventArgs e)
         {
@@ -528,7 +528,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0430.Text))
             {
                 // V0430 must match tbxV0430. Whitespace-only text still counts as filled and adds
@@ -540,12 +540,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0430");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×２２
+        /// V0440 変更時
         /// </summary>
         private void tbxV0440_TextChanged(object sender, EventArgs e)
         {
@@ -553,7 +553,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0440.Text))
             {
                 // V0440 must match tbxV0440. Whitespace-only text still counts as filled and adds
@@ -565,12 +565,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0440");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×２３
+        /// V0450 変更時
         /// </summary>
         private void tbxV0450_TextChanged(object sender, EventArgs e)
         {
@@ -578,7 +578,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0450.Text))
             {
                 // V0450 must match tbxV0450. Whitespace-only text still counts as filled and adds
@@ -590,12 +590,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0450");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×２４
+        /// V0460 変更時
         /// </summary>
         private void tbxV0460_TextChanged(object sender, EventArgs e)
         {
@@ -603,7 +603,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0460.Text))
             {
                 // V0460 must match tbxV0460. Whitespace-only text still counts as filled and adds
@@ -615,12 +615,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0460");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×２５
+        /// V0470 変更時
         /// </summary>
         private void tbxV0470_TextChanged(object sender, EventArgs e)
         {
@@ -628,7 +628,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0470.Text))
             {
                 // V0470 must match tbxV0470. Whitespace-only text still counts as filled and adds
@@ -640,12 +640,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0470");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×２６
+        /// V0480 変更時
         /// </summary>
         private void tbxV0480_TextChanged(object sender, EventArgs e)
         {
@@ -653,7 +653,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0480.Text))
             {
                 // V0480 must match tbxV0480. Whitespace-only text still counts as filled and adds
@@ -665,12 +665,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0480");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×２７
+        /// V0490 変更時
         /// </summary>
         private void tbxV0490_TextChanged(object sender, EventArgs e)
         {
@@ -678,7 +678,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0490.Text))
             {
                 // V0490 must match tbxV0490. Whitespace-only text still counts as filled and adds
@@ -690,12 +690,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0490");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×２８
+        /// V0500 変更時
         /// </summary>
         private void tbxV0500_TextChanged(object sender, EventArgs e)
         {
@@ -703,7 +703,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0500.Text))
             {
                 // V0500 must match tbxV0500. Whitespace-only text still counts as filled and adds
@@ -715,12 +715,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0500");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×２９
+        /// V0510 変更時
         /// </summary>
         private void tbxV0510_TextChanged(object sender, EventArgs e)
         {
@@ -728,7 +728,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0510.Text))
             {
                 // V0510 must match tbxV0510. Whitespace-only text still counts as filled and adds
@@ -740,12 +740,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0510");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×３０
+        /// V0520 変更時
         /// </summary>
         private void tbxV0520_TextChanged(object sender, EventArgs e)
         {
@@ -753,7 +753,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0520.Text))
             {
                 // V0520 must match tbxV0520. Whitespace-only text still counts as filled and adds
@@ -765,12 +765,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0520");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×３１
+        /// V0530 変更時
         /// </summary>
         private void tbxV0530_TextChanged(object sender, EventArgs e)
         {
@@ -778,7 +778,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0530.Text))
             {
                 // V0530 must match tbxV0530. Whitespace-only text still counts as filled and adds
@@ -790,12 +790,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0530");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×３２
+        /// V0540 変更時
         /// </summary>
         private void tbxV0540_TextChanged(object sender, EventArgs e)
         {
@@ -803,7 +803,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0540.Text))
             {
                 // V0540 must match tbxV0540. Whitespace-only text still counts as filled and adds
@@ -815,12 +815,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0540");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×３３
+        /// V0550 変更時
         /// </summary>
         private void tbxV0550_TextChanged(object sender, EventArgs e)
         {
@@ -828,7 +828,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0550.Text))
             {
                 // V0550 must match tbxV0550. Whitespace-only text still counts as filled and adds
@@ -840,12 +840,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0550");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×３４
+        /// V0560 変更時
         /// </summary>
         private void tbxV0560_TextChanged(object sender, EventArgs e)
         {
@@ -853,7 +853,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0560.Text))
             {
                 // V0560 must match tbxV0560. Whitespace-only text still counts as filled and adds
@@ -865,12 +865,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0560");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×３５
+        /// V0570 変更時
         /// </summary>
         private void tbxV0570_TextChanged(object sender, EventArgs e)
         {
@@ -878,7 +878,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0570.Text))
             {
                 // V0570 must match tbxV0570. Whitespace-only text still counts as filled and adds
@@ -890,12 +890,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0570");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×３６
+        /// V0580 変更時
         /// </summary>
         private void tbxV0580_TextChanged(object sender, EventArgs e)
         {
@@ -903,7 +903,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0580.Text))
             {
                 // V0580 must match tbxV0580. Whitespace-only text still counts as filled and adds
@@ -915,12 +915,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0580");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×３７
+        /// V0590 変更時
         /// </summary>
         private void tbxV0590_TextChanged(object sender, EventArgs e)
         {
@@ -928,7 +928,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0590.Text))
             {
                 // V0590 must match tbxV0590. Whitespace-only text still counts as filled and adds
@@ -940,12 +940,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0590");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×３８
+        /// V0600 変更時
         /// </summary>
         private void tbxV0600_TextChanged(object sender, EventArgs e)
         {
@@ -953,7 +953,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0600.Text))
             {
                 // V0600 must match tbxV0600. Whitespace-only text still counts as filled and adds
@@ -965,12 +965,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0600");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×３９
+        /// V0610 変更時
         /// </summary>
         private void tbxV0610_TextChanged(object sender, EventArgs e)
         {
@@ -978,7 +978,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0610.Text))
             {
                 // V0610 must match tbxV0610. Whitespace-only text still counts as filled and adds
@@ -990,12 +990,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0610");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×４０
+        /// V0620 変更時
         /// </summary>
         private void tbxV0620_TextChanged(object sender, EventArgs e)
         {
@@ -1003,7 +1003,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0620.Text))
             {
                 // V0620 must match tbxV0620. Whitespace-only text still counts as filled and adds
@@ -1015,12 +1015,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0620");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×４１
+        /// V0630 変更時
         /// </summary>
         private void tbxV0630_TextChanged(object sender, EventArgs e)
         {
@@ -1028,7 +1028,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0630.Text))
             {
                 // V0630 must match tbxV0630. Whitespace-only text still counts as filled and adds
@@ -1040,12 +1040,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0630");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×４２
+        /// V0640 変更時
         /// </summary>
         private void tbxV0640_TextChanged(object sender, EventArgs e)
         {
@@ -1053,7 +1053,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0640.Text))
             {
                 // V0640 must match tbxV0640. Whitespace-only text still counts as filled and adds
@@ -1065,12 +1065,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0640");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×４３
+        /// V0650 変更時
         /// </summary>
         private void tbxV0650_TextChanged(object sender, EventArgs e)
         {
@@ -1078,7 +1078,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0650.Text))
             {
                 // V0650 must match tbxV0650. Whitespace-only text still counts as filled and adds
@@ -1090,12 +1090,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0650");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×４４
+        /// V0660 変更時
         /// </summary>
         private void tbxV0660_TextChanged(object sender, EventArgs e)
         {
@@ -1103,7 +1103,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0660.Text))
             {
                 // V0660 must match tbxV0660. Whitespace-only text still counts as filled and adds
@@ -1115,12 +1115,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0660");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×４５
+        /// V0670 変更時
         /// </summary>
         private void tbxV0670_TextChanged(object sender, EventArgs e)
         {
@@ -1128,7 +1128,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0670.Text))
             {
                 // V0670 must match tbxV0670. Whitespace-only text still counts as filled and adds
@@ -1140,12 +1140,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0670");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×４６
+        /// V0680 変更時
         /// </summary>
         private void tbxV0680_TextChanged(object sender, EventArgs e)
         {
@@ -1153,7 +1153,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0680.Text))
             {
                 // V0680 must match tbxV0680. Whitespace-only text still counts as filled and adds
@@ -1165,12 +1165,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0680");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×４７
+        /// V0690 変更時
         /// </summary>
         private void tbxV0690_TextChanged(object sender, EventArgs e)
         {
@@ -1178,7 +1178,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0690.Text))
             {
                 // V0690 must match tbxV0690. Whitespace-only text still counts as filled and adds
@@ -1190,12 +1190,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0690");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×４８
+        /// V0700 変更時
         /// </summary>
         private void tbxV0700_TextChanged(object sender, EventArgs e)
         {
@@ -1203,7 +1203,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0700.Text))
             {
                 // V0700 must match tbxV0700. Whitespace-only text still counts as filled and adds
@@ -1215,12 +1215,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0700");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×４９
+        /// V0710 変更時
         /// </summary>
         private void tbxV0710_TextChanged(object sender, EventArgs e)
         {
@@ -1228,7 +1228,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0710.Text))
             {
                 // V0710 must match tbxV0710. Whitespace-only text still counts as filled and adds
@@ -1240,12 +1240,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0710");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×５０
+        /// V0720 変更時
         /// </summary>
         private void tbxV0720_TextChanged(object sender, EventArgs e)
         {
@@ -1253,7 +1253,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0720.Text))
             {
                 // V0720 must match tbxV0720. Whitespace-only text still counts as filled and adds
@@ -1265,12 +1265,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0720");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×５１
+        /// V0730 変更時
         /// </summary>
         private void tbxV0730_TextChanged(object sender, EventArgs e)
         {
@@ -1278,7 +1278,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0730.Text))
             {
                 // V0730 must match tbxV0730. Whitespace-only text still counts as filled and adds
@@ -1290,12 +1290,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0730");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×５２
+        /// V0740 変更時
         /// </summary>
         private void tbxV0740_TextChanged(object sender, EventArgs e)
         {
@@ -1303,7 +1303,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0740.Text))
             {
                 // V0740 must match tbxV0740. Whitespace-only text still counts as filled and adds
@@ -1315,12 +1315,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0740");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×５３
+        /// V0750 変更時
         /// </summary>
         private void tbxV0750_TextChanged(object sender, EventArgs e)
         {
@@ -1328,7 +1328,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0750.Text))
             {
                 // V0750 must match tbxV0750. Whitespace-only text still counts as filled and adds
@@ -1340,12 +1340,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0750");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×５４
+        /// V0755 変更時
         /// </summary>
         private void tbxV0755_TextChanged(object sender, EventArgs e)
         {
@@ -1353,7 +1353,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0755.Text))
             {
                 // V0755 must match tbxV0755. Whitespace-only text still counts as filled and adds
@@ -1365,12 +1365,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0755");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×５５
+        /// V0756 変更時
         /// </summary>
         private void tbxV0756_TextChanged(object sender, EventArgs e)
         {
@@ -1378,7 +1378,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0756.Text))
             {
                 // V0756 must match tbxV0756. Whitespace-only text still counts as filled and adds
@@ -1390,12 +1390,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0756");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×５６
+        /// V0780 変更時
         /// </summary>
         private void tbxV0780_TextChanged(object sender, EventArgs e)
         {
@@ -1403,7 +1403,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0780.Text))
             {
                 // V0780 must match tbxV0780. Whitespace-only text still counts as filled and adds
@@ -1415,12 +1415,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0780");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×５７
+        /// V0760 変更時
         /// </summary>
         private void tbxV0760_TextChanged(object sender, EventArgs e)
         {
@@ -1428,7 +1428,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0760.Text))
             {
                 // V0760 must match tbxV0760. Whitespace-only text still counts as filled and adds
@@ -1440,12 +1440,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0760");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×５８
+        /// V0790 変更時
         /// </summary>
         private void tbxV0790_TextChanged(object sender, EventArgs e)
         {
@@ -1453,7 +1453,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0790.Text))
             {
                 // V0790 must match tbxV0790. Whitespace-only text still counts as filled and adds
@@ -1465,12 +1465,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0790");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×５９
+        /// V0770 変更時
         /// </summary>
         private void tbxV0770_TextChanged(object sender, EventArgs e)
         {
@@ -1478,7 +1478,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0770.Text))
             {
                 // V0770 must match tbxV0770. Whitespace-only text still counts as filled and adds
@@ -1490,12 +1490,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0770");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×６０
+        /// V0800 変更時
         /// </summary>
         private void tbxV0800_TextChanged(object sender, EventArgs e)
         {
@@ -1503,7 +1503,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0800.Text))
             {
                 // V0800 must match tbxV0800. Whitespace-only text still counts as filled and adds
@@ -1515,12 +1515,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0800");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×６１
+        /// V0810 変更時
         /// </summary>
         private void tbxV0810_TextChanged(object sender, EventArgs e)
         {
@@ -1528,7 +1528,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0810.Text))
             {
                 // V0810 must match tbxV0810. Whitespace-only text still counts as filled and adds
@@ -1540,12 +1540,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0810");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×６２
+        /// V0820 変更時
         /// </summary>
         private void tbxV0820_TextChanged(object sender, EventArgs e)
         {
@@ -1553,7 +1553,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0820.Text))
             {
                 // V0820 must match tbxV0820. Whitespace-only text still counts as filled and adds
@@ -1565,12 +1565,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0820");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×６３
+        /// V0830 変更時
         /// </summary>
         private void tbxV0830_TextChanged(object sender, EventArgs e)
         {
@@ -1578,7 +1578,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0830.Text))
             {
                 // V0830 must match tbxV0830. Whitespace-only text still counts as filled and adds
@@ -1590,12 +1590,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0830");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×６４
+        /// V0840 変更時
         /// </summary>
         private void tbxV0840_TextChanged(object sender, EventArgs e)
         {
@@ -1603,7 +1603,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0840.Text))
             {
                 // V0840 must match tbxV0840. Whitespace-only text still counts as filled and adds
@@ -1615,12 +1615,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0840");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×６５
+        /// V0850 変更時
         /// </summary>
         private void tbxV0850_TextChanged(object sender, EventArgs e)
         {
@@ -1628,7 +1628,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0850.Text))
             {
                 // V0850 must match tbxV0850. Whitespace-only text still counts as filled and adds
@@ -1640,12 +1640,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0850");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×６６
+        /// V0860 変更時
         /// </summary>
         private void tbxV0860_TextChanged(object sender, EventArgs e)
         {
@@ -1653,7 +1653,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0860.Text))
             {
                 // V0860 must match tbxV0860. Whitespace-only text still counts as filled and adds
@@ -1665,12 +1665,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0860");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×６７
+        /// V0870 変更時
         /// </summary>
         private void tbxV0870_TextChanged(object sender, EventArgs e)
         {
@@ -1678,7 +1678,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0870.Text))
             {
                 // V0870 must match tbxV0870. Whitespace-only text still counts as filled and adds
@@ -1690,12 +1690,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0870");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×６８
+        /// V0880 変更時
         /// </summary>
         private void tbxV0880_TextChanged(object sender, EventArgs e)
         {
@@ -1703,7 +1703,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0880.Text))
             {
                 // V0880 must match tbxV0880. Whitespace-only text still counts as filled and adds
@@ -1715,12 +1715,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0880");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×６９
+        /// V0890 変更時
         /// </summary>
         private void tbxV0890_TextChanged(object sender, EventArgs e)
         {
@@ -1728,7 +1728,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0890.Text))
             {
                 // V0890 must match tbxV0890. Whitespace-only text still counts as filled and adds
@@ -1740,12 +1740,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0890");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×７０
+        /// V0900 変更時
         /// </summary>
         private void tbxV0900_TextChanged(object sender, EventArgs e)
         {
@@ -1753,7 +1753,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0900.Text))
             {
                 // V0900 must match tbxV0900. Whitespace-only text still counts as filled and adds
@@ -1765,12 +1765,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0900");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×７１
+        /// V0910 変更時
         /// </summary>
         private void tbxV0910_TextChanged(object sender, EventArgs e)
         {
@@ -1778,7 +1778,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0910.Text))
             {
                 // V0910 must match tbxV0910. Whitespace-only text still counts as filled and adds
@@ -1790,12 +1790,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0910");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×７２
+        /// V0920 変更時
         /// </summary>
         private void tbxV0920_TextChanged(object sender, EventArgs e)
         {
@@ -1803,7 +1803,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0920.Text))
             {
                 // V0920 must match tbxV0920. Whitespace-only text still counts as filled and adds
@@ -1815,12 +1815,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0920");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×７３
+        /// V0930 変更時
         /// </summary>
         private void tbxV0930_TextChanged(object sender, EventArgs e)
         {
@@ -1828,7 +1828,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0930.Text))
             {
                 // V0930 must match tbxV0930. Whitespace-only text still counts as filled and adds
@@ -1840,12 +1840,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0930");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×７４
+        /// V0940 変更時
         /// </summary>
         private void tbxV0940_TextChanged(object sender, EventArgs e)
         {
@@ -1853,7 +1853,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0940.Text))
             {
                 // V0940 must match tbxV0940. Whitespace-only text still counts as filled and adds
@@ -1865,12 +1865,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0940");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×７５
+        /// V0950 変更時
         /// </summary>
         private void tbxV0950_TextChanged(object sender, EventArgs e)
         {
@@ -1878,7 +1878,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0950.Text))
             {
                 // V0950 must match tbxV0950. Whitespace-only text still counts as filled and adds
@@ -1890,12 +1890,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0950");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×７６
+        /// V0960 変更時
         /// </summary>
         private void tbxV0960_TextChanged(object sender, EventArgs e)
         {
@@ -1903,7 +1903,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0960.Text))
             {
                 // V0960 must match tbxV0960. Whitespace-only text still counts as filled and adds
@@ -1915,12 +1915,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0960");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×７７
+        /// V0970 変更時
         /// </summary>
         private void tbxV0970_TextChanged(object sender, EventArgs e)
         {
@@ -1928,7 +1928,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0970.Text))
             {
                 // V0970 must match tbxV0970. Whitespace-only text still counts as filled and adds
@@ -1940,12 +1940,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0970");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×７８
+        /// V0980 変更時
         /// </summary>
         private void tbxV0980_TextChanged(object sender, EventArgs e)
         {
@@ -1953,7 +1953,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0980.Text))
             {
                 // V0980 must match tbxV0980. Whitespace-only text still counts as filled and adds
@@ -1965,12 +1965,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0980");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×７９
+        /// V0990 変更時
         /// </summary>
         private void tbxV0990_TextChanged(object sender, EventArgs e)
         {
@@ -1978,7 +1978,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0990.Text))
             {
                 // V0990 must match tbxV0990. Whitespace-only text still counts as filled and adds
@@ -1990,12 +1990,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0990");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×８０
+        /// V0995 変更時
         /// </summary>
         private void tbxV0995_TextChanged(object sender, EventArgs e)
         {
@@ -2003,7 +2003,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0995.Text))
             {
                 // V0995 must match tbxV0995. Whitespace-only text still counts as filled and adds
@@ -2015,12 +2015,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0995");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×８１
+        /// V0996 変更時
         /// </summary>
         private void tbxV0996_TextChanged(object sender, EventArgs e)
         {
@@ -2028,7 +2028,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0996.Text))
             {
                 // V0996 must match tbxV0996. Whitespace-only text still counts as filled and adds
@@ -2040,12 +2040,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0996");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×８２
+        /// V0997 変更時
         /// </summary>
         private void tbxV0997_TextChanged(object sender, EventArgs e)
         {
@@ -2053,7 +2053,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV0997.Text))
             {
                 // V0997 must match tbxV0997. Whitespace-only text still counts as filled and adds
@@ -2065,12 +2065,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V0997");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×８３
+        /// V1000 変更時
         /// </summary>
         private void tbxV1000_TextChanged(object sender, EventArgs e)
         {
@@ -2078,7 +2078,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV1000.Text))
             {
                 // V1000 must match tbxV1000. Whitespace-only text still counts as filled and adds
@@ -2090,12 +2090,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V1000");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×８４
+        /// V1010 変更時
         /// </summary>
         private void tbxV1010_TextChanged(object sender, EventArgs e)
         {
@@ -2103,7 +2103,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV1010.Text))
             {
                 // V1010 must match tbxV1010. Whitespace-only text still counts as filled and adds
@@ -2115,12 +2115,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V1010");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×８５
+        /// V1020 変更時
         /// </summary>
         private void tbxV1020_TextChanged(object sender, EventArgs e)
         {
@@ -2128,7 +2128,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV1020.Text))
             {
                 // V1020 must match tbxV1020. Whitespace-only text still counts as filled and adds
@@ -2140,12 +2140,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V1020");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×８６
+        /// V1030 変更時
         /// </summary>
         private void tbxV1030_TextChanged(object sender, EventArgs e)
         {
@@ -2153,7 +2153,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV1030.Text))
             {
                 // V1030 must match tbxV1030. Whitespace-only text still counts as filled and adds
@@ -2165,12 +2165,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V1030");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×８７
+        /// V1035 変更時
         /// </summary>
         private void tbxV1035_TextChanged(object sender, EventArgs e)
         {
@@ -2178,7 +2178,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV1035.Text))
             {
                 // V1035 must match tbxV1035. Whitespace-only text still counts as filled and adds
@@ -2190,12 +2190,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V1035");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×８８
+        /// V1036 変更時
         /// </summary>
         private void tbxV1036_TextChanged(object sender, EventArgs e)
         {
@@ -2203,7 +2203,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV1036.Text))
             {
                 // V1036 must match tbxV1036. Whitespace-only text still counts as filled and adds
@@ -2215,12 +2215,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V1036");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×８９
+        /// V1040 変更時
         /// </summary>
         private void tbxV1040_TextChanged(object sender, EventArgs e)
         {
@@ -2228,7 +2228,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV1040.Text))
             {
                 // V1040 must match tbxV1040. Whitespace-only text still counts as filled and adds
@@ -2240,12 +2240,12 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V1040");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
 
         /// <summary>
-        /// 在庫項目×９０
+        /// V1050 変更時
         /// </summary>
         private void tbxV1050_TextChanged(object sender, EventArgs e)
         {
@@ -2253,7 +2253,7 @@ namespace SyogenAp.SyogenApForm.Base
             {
                 return;
             }
-            //仕入形態別可変列が入力された場合は仕入形態ラベル追加
+            //入力された場合は項目の列を追加、空の場合は削除
             if (!string.IsNullOrEmpty(tbxV1050.Text))
             {
                 // V1050 must match tbxV1050. Whitespace-only text still counts as filled and adds
@@ -2265,7 +2265,7 @@ namespace SyogenAp.SyogenApForm.Base
                 this.RemoveCateColumn("V1050");
 
             }
-            //外部の変更情報削除
+            //入力モード中にする
             this._blCateEdit = false;
         }
     }
