@@ -76,7 +76,7 @@ namespace SyogenAp.SyogenApForm.Base
             for (var i = 0; i < _dtType.Rows.Count; i++)
             {
                 var dt = _dtType.Clone();
-                var dr = dt.NewRow();
+                DataRow dr;
                 // Rows[i] is taken from a fresh copy of the whole table, so ImportRow clones a
                 // detached-table row into dt; dt then holds exactly one type row, which lets
                 // CheckTypeData judge each type on its own.
@@ -121,7 +121,7 @@ namespace SyogenAp.SyogenApForm.Base
             for (var i = 0; i < _dtCate.Rows.Count; i++)
             {
                 var dt = _dtCate.Clone();
-                var dr = dt.NewRow();
+                DataRow dr;
                 dr = _dtCate.Copy().Rows[i];
                 dt.ImportRow(dr);
                 var drs = _dtType.Select(

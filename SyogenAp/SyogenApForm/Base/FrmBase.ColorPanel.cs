@@ -9,13 +9,13 @@ namespace SyogenAp.SyogenApForm.Base
     public partial class FrmBase : Form
     {
 
-        #region メソッドメソッド
+        #region メソッド
 
         /// <summary>
         /// 色設定情報
         /// </summary>
         /// <param name="styleTypeCode">種別コード</param>
-        /// <param name="flgNirin">2.09専用フラグ</param>
+        /// <param name="flgNirin">二輪車フラグ</param>
         private void SetColorPanel(string styleTypeCode, bool flgNirin)
         {
 

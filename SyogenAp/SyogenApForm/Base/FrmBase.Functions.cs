@@ -300,7 +300,7 @@ namespace SyogenAp.SyogenApForm.Base
                     }
                 }
 
-                // ボタン状態を闘うべする
+                // ボタン状態を戻す
                 this._typeBtnPush = FrmBase.型式ボタン状態.メイン;
 
                 this.ResumeLayout();
@@ -801,7 +801,6 @@ namespace SyogenAp.SyogenApForm.Base
                     }
                     else
                     {
-                        _dtStyleType.NewRow();
                         // This needs a header line to come before any data line, at least
                         // rowIndex + 1 rows already in the table, and at least as many fields as
                         // the header has.

@@ -18,11 +18,11 @@ namespace SyogenAp.SyogenApForm.Base
         {
             #region 変数宣言
 
-            ///帳票行数
+            //帳票行数
             int iPrtRowCnt = -1;
             // Set per category from GetCategoryIndex before any use; the -1 is never read.
             int iPrtRowCate = -1;
-            /// 同区分2
+            // dgvType5 の行番号
             int iType5Row = 0;
             // True means the next category must open a new sheet. It is set by an engine-group
             // change or by a full sheet of three.

@@ -393,7 +393,7 @@ namespace SyogenAp.SyogenApForm.Base
                 }
             }
 
-            //ガスマスクを文字をセット
+            //ガスマークの文字をセット
             if (string.IsNullOrEmpty(gasMark))
             {
                 // A single space keeps the brackets in every label, so a missing mark prints as

@@ -686,7 +686,7 @@ namespace SyogenAp.SyogenApForm.Base
             _tabPageMngType.ChangeTabPageVisible((int)SyogenApConst.TYPE_TABPAGE_ENUM.TAB_EDITADD, true);
             // The stored RM010 is selected after the tabs are set up. _setTypeData stays false
             // until the end, so the change handlers can tell this load apart from user input.
-            cmbRM010.SelectedValue = _dtType.Rows[_selectTypeRow][SyogenApConst.G_RM010].ToString(); ;
+            cmbRM010.SelectedValue = _dtType.Rows[_selectTypeRow][SyogenApConst.G_RM010].ToString();
             _blTypeEdit = false;
             _setTypeData = true;
             this.ResumeLayout();    // 再描画を行うように設定
@@ -945,7 +945,7 @@ namespace SyogenAp.SyogenApForm.Base
             // Clone copies only the schema, so only the row being edited is validated, not the
             // whole table.
             DataTable dtType = _dtType.Clone();
-            DataRow dr = dtType.NewRow();
+            DataRow dr;
             DataTable dtStyle = _dtStyleType.Copy();
 
             dr = _dtType.Copy().Rows[_selectTypeRow];
