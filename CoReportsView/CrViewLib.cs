@@ -422,8 +422,8 @@ namespace CoReportsView
         }
         
         /// <summary>
-        /// GC.SuppressFinalize runs after the cleanup call, so the finalizer does not run a second
-        /// time for an already disposed provider.
+        /// Detaches every sink still advised, through Finalize. Finalize is an ordinary method, so
+        /// GC.SuppressFinalize has no finalizer to hold back.
         /// </summary>
         public void Dispose()
         {

@@ -3,211 +3,211 @@ namespace CoReportsView {
     
     
     /// <summary>
-    /// Fehlercodes
+    /// Error codes
     /// </summary>
     public enum corViewErrors {
         
         /// <summary>
-        /// Returncode für OK bzw. Drucken
+        /// Return code for OK or Print
         /// </summary>
         corViewIdOk = 1,
         
         /// <summary>
-        /// Returncode für Cancel bzw. Button "Abbruch"
+        /// Return code for Cancel or the "Cancel" button
         /// </summary>
         corViewIdCancel = 2,
         
         /// <summary>
-        /// Fehlerfrei
+        /// No error
         /// </summary>
         corViewNoError = 0,
         
         /// <summary>
-        /// Report-Datei nicht geöffnet
+        /// Report file not open
         /// </summary>
         corViewErrNotOpenDocument = -1,
         
         /// <summary>
-        /// Report-Datei wurde bereits geöffnet
+        /// Report file already open
         /// </summary>
         corViewErrAlreadyOpenDocument = -2,
         
         /// <summary>
-        /// Report-Datei konnte nicht geöffnet werden
+        /// Report file could not be opened
         /// </summary>
         corViewErrOpenDocument = -3,
         
         /// <summary>
-        /// Report-Datei wurde nicht bzw. falsch gelesen
+        /// Report file not read or read wrongly
         /// </summary>
         corViewErrReadDocument = -5,
         
         /// <summary>
-        /// Drucker nicht identifiziert
+        /// Printer not identified
         /// </summary>
         corViewErrNoPrinter = -9,
         
         /// <summary>
-        /// Drucker nicht gefunden
+        /// Printer not found
         /// </summary>
         corViewErrPrinterNotExists = -10,
         
         /// <summary>
-        /// Device-Context kann nicht erzeugt werden
+        /// Device context cannot be created
         /// </summary>
         corViewErrCreateDc = -11,
         
         /// <summary>
-        /// Drucken - Beginn-Fehler
+        /// Printing - error at start
         /// </summary>
         corViewErrStartDoc = -12,
         
         /// <summary>
-        /// Drucken - Beginn neue Seite
+        /// Printing - error at start of a new page
         /// </summary>
         corViewErrStartPage = -13,
         
         /// <summary>
-        /// Drucken - Ende Seite
+        /// Printing - error at end of page
         /// </summary>
         corViewErrEndPage = -14,
         
         /// <summary>
-        /// Drucken - Schlußfehler
+        /// Printing - error at end
         /// </summary>
         corViewErrEndDoc = -15,
         
         /// <summary>
-        /// Speicher reicht nicht aus
+        /// Not enough memory
         /// </summary>
         corViewErrMemory = -101,
         
         /// <summary>
-        /// Fehler bei Kommandos zur Druckersteuerung
+        /// Error in printer control commands
         /// </summary>
         corViewErrPrinterControl = -18,
         
         /// <summary>
-        /// Fehler bei Zeichnen eines Objekts
+        /// Error drawing an object
         /// </summary>
         corViewErrObjectDraw = -20,
         
         /// <summary>
-        /// Fehler bei Papiergröße
+        /// Error in paper size
         /// </summary>
         corViewErrInvalidPaperSize = -21,
         
         /// <summary>
-        /// AddForm wurde vom Drucker abgelehnt
+        /// AddForm was refused by the printer
         /// </summary>
         corViewErrAddFormDenied = -22,
         
         /// <summary>
-        /// Drucker erlaubt das Drucken nicht mehr
+        /// Printer no longer allows printing
         /// </summary>
         corViewErrPrintNotPermitted = -23,
         
         /// <summary>
-        /// Kein Umlauf
+        /// No pages to print
         /// </summary>
         corViewErrNoPrintPages = -102,
         
         /// <summary>
-        /// Benutzer-Abbruch
+        /// Cancelled by the user
         /// </summary>
         corViewErrUserCancel = -103,
         
         /// <summary>
-        /// Fehler bei der Angabe von Seitenzahlen
+        /// Error in the page numbers given
         /// </summary>
         corViewErrInvalidPage = -104,
         
         /// <summary>
-        /// Fehler bei der Angabe von Seitenzahlen oder falscher Button
+        /// No previous page
         /// </summary>
         corViewErrNoPreviousPage = -105,
         
         /// <summary>
-        /// Fehler bei der Angabe von Seitenzahlen oder falscher Button
+        /// No next page
         /// </summary>
         corViewErrNoNextPage = -106,
     }
     
     /// <summary>
-    /// Seiten-Skalierung
+    /// Page scaling
     /// </summary>
     public enum corViewScaleMode {
         
         /// <summary>
-        /// Ausdruck in Seitenbreite anpassen
+        /// Fit the printout to the page width
         /// </summary>
         corViewScaleFitToWidth = 0,
         
         /// <summary>
-        /// Ausdruck in Seitenhöhe anpassen
+        /// Fit the printout to the page height
         /// </summary>
         corViewScaleFitToHeight = 1,
         
         /// <summary>
-        /// Ausdruck in ganzer Seite anpassen
+        /// Fit the printout to the whole page
         /// </summary>
         corViewScaleFitToWhole = 2,
         
         /// <summary>
-        /// Ausdruck auf den Faktor &lt;nScaleZoom&gt; anpassen
+        /// Scale the printout by the factor &lt;nScaleZoom&gt;
         /// </summary>
         corViewScaleValue = 3,
     }
     
     /// <summary>
-    /// Definition aller optionalen Anzeigeelemente
+    /// All optional display elements
     /// </summary>
     public enum corShowToolBars {
         
         /// <summary>
-        /// keine optionale Anzeigeelemente am Bildschirm angezeigt
+        /// No optional display elements shown on screen
         /// </summary>
         corShowNoBars = 0,
         
         /// <summary>
-        /// Hauptsymbolleiste
+        /// Main toolbar
         /// </summary>
         corShowMainBar = 1,
         
         /// <summary>
-        /// Seiten-Auswahlleiste
+        /// Page selection bar
         /// </summary>
         corShowPageBar = 2,
         
         /// <summary>
-        /// Zoom-Auswahlleiste
+        /// Zoom selection bar
         /// </summary>
         corShowScaleBar = 4,
     }
     
     /// <summary>
-    /// Flags für die unterschiedlichsten Begebenheiten
+    /// Flags for various occasions
     /// </summary>
     public enum corViewFlags {
         
         /// <summary>
-        /// Vor Anzeige Prüfung, ob Drucker vorhanden
+        /// Check before display that a printer exists
         /// </summary>
         corViewFlagsPrinterCheck = 2,
         
         /// <summary>
-        /// Vor Drucken fragen, ob wohin gedruckt werden soll
+        /// Ask before printing where to print
         /// </summary>
         corViewFlagsShowPrintDialog = 4,
         
         /// <summary>
-        /// Druckausgabe in Diskdatei umleiten
+        /// Redirect the print output to a disk file
         /// </summary>
         corViewFlagsPrintOutDisk = 512,
     }
     
     /// <summary>
-    /// Für die Auswertung des Returncodes nach dem Druck mit Berücksichtigung von Abbruch
+    /// For reading the return code after printing, cancel included
     /// </summary>
     public enum corPrintingStatus {
         
