@@ -271,9 +271,9 @@ namespace SyogenAp.Common
                 return s;
 
             // Decoding the first maxByteCount bytes gives the character count to cut s at. If the
-            // cut splits a two-byte character, the partial byte still decodes to one character, so
-            // truncated can be one character too long.
-            string truncated = s.Substring(0, encoding.GetString(bytes, 0, maxByteCount).Length);
+            // cut splits a two-byte character, the partial byte still decodes to one character (on
+            // Mono to two), so the count can be too long. It is held to the length of s.
+            string truncated = s.Substring(0, Math.Min(s.Length, encoding.GetString(bytes, 0, maxByteCount).Length));
 
             // This drops characters until the byte limit holds. With "あいう" (6 bytes) and a limit
             // of 3, the decode yields two characters, so truncated is "あい" (4 bytes), which is trimmed to

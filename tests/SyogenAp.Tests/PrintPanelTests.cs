@@ -21,8 +21,9 @@ namespace SyogenAp.Tests
             _work.Dispose();
         }
 
-        // Loads one type of style 01 with four categories (V0030 1, 2, 3, 10), opens the print
-        // panel, types AUTH, SPE and CHANGE for the type and presses 印刷. Returns the boxes shown.
+        // Loads one type of style 01 with four categories (V0030 1, 2, 3, 10; only 1 has a V0050,
+        // of 29 bytes ending in a two-byte character), opens the print panel, types AUTH, SPE and
+        // CHANGE for the type and presses 印刷. Returns the boxes shown.
         private string[] PrintFromPanel(string auth, string spe, string change)
         {
             var data = new StringBuilder();
@@ -30,8 +31,8 @@ namespace SyogenAp.Tests
             data.AppendLine("\"101\",\"DBA-ABC1\",\"型式Ａ\",\"01\",\"製作者\"");
             foreach (string no in new[] { "1", "2", "3", "10" })
             {
-                data.AppendLine("RV010,RV020,RV030,V0030,V0040");
-                data.AppendLine("\"101\",\"DBA-ABC1\",\"型式Ａ\",\"" + no + "\",\"類別" + no + "\"");
+                data.AppendLine("RV010,RV020,RV030,V0030,V0040,V0050");
+                data.AppendLine("\"101\",\"DBA-ABC1\",\"型式Ａ\",\"" + no + "\",\"類別" + no + "\",\"" + (no == "1" ? "直列四気筒ＤＯＨＣエンジン2型" : "") + "\"");
             }
             string file = Path.Combine(_work.Dir, "data.txt");
             File.WriteAllText(file, data.ToString(), Encoding.GetEncoding("Shift_JIS"));
@@ -89,6 +90,8 @@ namespace SyogenAp.Tests
             Assert.Equal(new[] { "0001", "0002", "0003" }, new[] { sheets[0]["V0030TXT_0"], sheets[0]["V0030TXT_1"], sheets[0]["V0030TXT_2"] });
             Assert.Equal(new[] { "類別10", "", "" }, new[] { sheets[1]["V0040_0"], sheets[1]["V0040_1"], sheets[1]["V0040_2"] });
             Assert.Equal("0010", sheets[1]["V0030TXT_0"]);
+            // A V0050 over 28 bytes wraps; the cut falls inside 型, which opens the second line.
+            Assert.Equal(new[] { "直列四気筒ＤＯＨＣエンジン2", "型", "" }, new[] { sheets[0]["V0050TXT0_0"], sheets[0]["V0050TXT1_0"], sheets[0]["V0050TXT2_0"] });
         }
 
         [Theory]
